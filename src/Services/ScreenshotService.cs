@@ -1,0 +1,56 @@
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using Brarovo.Front.Automation.Plugin.Data;
+using Brarovo.Front.Automation.Plugin.Extensions;
+using Brarovo.Front.Automation.Interfaces.Services;
+using Brarovo.Front.Common.Core;
+
+namespace Brarovo.Front.Automation.Plugin.Services
+{
+	internal sealed class ScreenshotService : ServiceBase, IScreenshotService
+	{
+		public ScreenshotService(TestSession session)
+			: base(session)
+		{
+		}
+
+		public void TakeScreenshot()
+		{
+			AutomationPlugin.ThrowIfFatal();
+			TakeScreenshotBase(string.Empty);
+		}
+
+		public void TakeScreenshot(string comment)
+		{
+			AutomationPlugin.ThrowIfFatal();
+			TakeScreenshotBase(comment);
+		}
+
+		private void TakeScreenshotBase(string comment)
+		{
+            // Only the primary screen is captured, at its WPF size cast to int, so other monitors
+            // are left out.
+            int primaryScreenWidth = (int)System.Windows.SystemParameters.PrimaryScreenWidth;
+            int primaryScreenHeight = (int)System.Windows.SystemParameters.PrimaryScreenHeight;
+            Bitmap image = new Bitmap(primaryScreenWidth, primaryScreenHeight, PixelFormat.Format32bppArgb);
+			// The Graphics object from FromImage is never disposed, and neither is the bitmap.
+			Graphics.FromImage(image).CopyFromScreen(0, 0, 0, 0, new Size(primaryScreenWidth, primaryScreenHeight), CopyPixelOperation.SourceCopy);
+			string path = HomePathHelper.LogsPath;
+			string path2 = Path.Combine(path, "Screenshots");
+			if (!Directory.Exists(path2))
+			{
+				Directory.CreateDirectory(path2);
+			}
+			// Files are always named State.png or State_<comment>.png, so a repeated comment
+			// overwrites the earlier capture. The comment goes into the file name as given, so it
+			// must hold only characters valid in a path.
+			string arg = "State";
+			// A null comment is not equal to string.Empty, so it yields State_.png.
+			string text = (comment != string.Empty) ? $"{arg}_{comment}.png" : $"{arg}.png";
+            string path3 = Path.Combine(path2, text);
+            image.Save(path3, ImageFormat.Png);
+			TestLog.InfoFormat("File {0} was saved.", text);
+		}
+	}
+}
