@@ -1,0 +1,248 @@
+// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): the enums that
+// the plugin converts to, with the members it names.
+
+namespace Brarovo.Front.Automation.Interfaces.Data
+{
+    public enum AccountType
+    {
+        CASH,
+        ACCOUNTS_RECEIVABLE,
+        DEBTS_OF_EMPLOYEES,
+        CURRENT_ASSET,
+        OTHER_CURRENT_ASSET,
+        INVENTORY_ASSETS,
+        EMPLOYEES_LIABILITY,
+        ACCOUNTS_PAYABLE,
+        CLIENTS_LIABILITY,
+        OTHER_CURRENT_LIABILITY,
+        LONG_TERM_LIABILITY,
+        EQUITY,
+        COST_OF_GOODS_SOLD,
+        INCOME,
+        EXPENSES,
+        OTHER_INCOME,
+        OTHER_EXPENSES
+    }
+
+    public enum ActionAfterPrintType
+    {
+        NONE,
+        SHOW_TABLE,
+        SHOW_TABLE_COLLECTION,
+        PRINT_KITCHEN_BILL
+    }
+
+    public enum AttendancesState
+    {
+        OPENED,
+        HISTORY,
+        REMOVED,
+        CLOSED
+    }
+
+    public enum BlockPageType
+    {
+        NONE,
+        PAYMENT,
+        PAYOFF,
+        ADD_DELIVERY_PAYMENT
+    }
+
+    public enum CafeSessionWizardStep
+    {
+        CLIENTS_SELECTION,
+        CATEGORY_SELECTION,
+        PRODUCT_SELECTION,
+        MODIFIER_SETTINGS,
+        NOMINAL_MODIFIER_SELECTION,
+        COOKING_SELECTION,
+        COURSE_SELECTION,
+        DECREASE_WRITEOFF_SELECTION,
+        RETURN,
+        CONFIRM,
+        COMMENT,
+        ORDER_DISCOUNT,
+        ORDER_PRINT,
+        ORDER_PRINT_INVOICE,
+        ORDER_SET_PRINT_CHECK_TYPE,
+        ORDER_PAYMENT,
+        ORDER_LAST_PAYMENT_CONFIRM
+    }
+
+    public enum CourseDishesCookingMode
+    {
+        SEQUENCE,
+        DISTRIBUTE,
+        FLEXIBLE
+    }
+
+    public enum DeliveryOrderStatus
+    {
+        New,
+        Preparing,
+        ReadyForDelivery,
+        Delivering,
+        Delivered,
+        DeliveryFailed,
+        Revised,
+        Cancelled,
+        Closed,
+        Unconfirmed,
+        WaitingForCooking,
+        Cooked,
+        OnHold
+    }
+
+    public enum DeliveryPaymentTimeOption
+    {
+        AT_DELIVERY_SEND,
+        AT_DELIVERY_CLOSE
+    }
+
+    public enum DeliveryStatus
+    {
+        NEW,
+        IN_PROGRESS,
+        NOT_PICK_UP,
+        RETURNED,
+        ON_WAY,
+        DELIVERED,
+        CLOSED
+    }
+
+    public enum DocumentType
+    {
+        ATTENDANCE,
+        INVENTORY,
+        MONEY_OPERATION,
+        PREPAY,
+        PURCHASE,
+        RETURN,
+        TASKS,
+        TRANSFORM,
+        WRITEOFF
+    }
+
+    public enum FractionalProductAmountMode
+    {
+        ALLOWED,
+        DENIED,
+        WEIGHT_ONLY
+    }
+
+    public enum Gender
+    {
+        MALE,
+        FEMALE,
+        UNDEFINED
+    }
+
+    public enum OrderProductState
+    {
+        NONE,
+        COMLETE,
+        NOT_PREPARED,
+        PREPARED,
+        NOT_PRINTED,
+        PRINTED
+    }
+
+    public enum OrdersViewMode
+    {
+        SIMPLE_VIEW,
+        CAFE_TABLES,
+        ROOM_TABLES
+    }
+
+    public enum PaymentGroup
+    {
+        CASH,
+        CARD,
+        WRITEOFF,
+        NON_CASH
+    }
+
+    public enum PaymentItemStatus
+    {
+        NEW,
+        PROCESSING,
+        AUTH,
+        CONFIRM,
+        REVERSE,
+        REFUND,
+        FAIL,
+        DECLINE,
+        UNKNOWN,
+        CLOSED,
+        CREDIT_ONLY
+    }
+
+    public enum ReserveCancelCause
+    {
+        BY_CLIENT,
+        NOT_REAL,
+        INCORRECT_INFO,
+        OTHER
+    }
+
+    public enum ReserveStatus
+    {
+        WAIT_FOR_CLIENT,
+        CONFIRMED,
+        CANCELLED
+    }
+
+    public enum ReserveTimeStatus
+    {
+        ByRegistration,
+        ByServingStart,
+        ByServingEnd,
+        ByTimeSet
+    }
+
+    public enum ReserveType
+    {
+        SimpleReserve,
+        Banquet
+    }
+
+    public enum RoleScheduleType
+    {
+        BYSESSION,
+        BYTIME,
+        STEADY_SALARY
+    }
+
+    public enum ScheduleViolationType
+    {
+        TOO_MANY_PERSONS,
+        TOO_EARLY,
+        TOO_LATE
+    }
+
+    public enum TableServiceState
+    {
+        NoService,
+        GuestSeat,
+        ServiceCall,
+        BillRequest,
+        Total
+    }
+
+    public enum UserStartPage
+    {
+        NONE,
+        CAFE,
+        FAST,
+        DELIVERY,
+        TABLES_BOARD
+    }
+
+    public enum WriteoffType
+    {
+        PAYROLL,
+        LOSS,
+        NATURE,
+        CASH_WRITEOFF
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): the base of every
+// screen or popup that the plugin hands to a test.
+using Brarovo.Front.Automation.Interfaces.Models;
+
+namespace Brarovo.Front.Automation.Interfaces.Views
+{
+    public interface IView
+    {
+        string TypeName { get; }
+    }
+
+    public interface IView<out TModel> : IView
+        where TModel : IModel
+    {
+        TModel Model { get; }
+    }
+}

@@ -1,0 +1,25 @@
+// Stand-in for the Brarovo Front terminal: enums of Brarovo.Front.Common.MVCFramework.ModelInterfaces.CafeSession with the members the plugin names.
+
+namespace Brarovo.Front.Common.MVCFramework.ModelInterfaces.CafeSession
+{
+    public enum CafeSessionWizardStep
+    {
+        CLIENTS_SELECTION,
+        CATEGORY_SELECTION,
+        PRODUCT_SELECTION,
+        MODIFIER_SETTINGS,
+        NOMINAL_MODIFIER_SELECTION,
+        COOKING_SELECTION,
+        COURSE_SELECTION,
+        DECREASE_WRITEOFF_SELECTION,
+        RETURN,
+        CONFIRM,
+        COMMENT,
+        ORDER_DISCOUNT,
+        ORDER_PRINT,
+        ORDER_PRINT_INVOICE,
+        ORDER_SET_PRINT_CHECK_TYPE,
+        ORDER_PAYMENT,
+        ORDER_LAST_PAYMENT_CONFIRM
+    }
+}
