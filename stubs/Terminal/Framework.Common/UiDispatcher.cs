@@ -10,5 +10,10 @@ namespace Brarovo.Framework.Common
         {
             return func();
         }
+
+        public static void Execute(Action action)
+        {
+            action();
+        }
     }
 }
