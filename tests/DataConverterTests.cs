@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Brarovo.Front.Automation.Plugin.Data;
@@ -19,15 +20,24 @@ namespace Brarovo.Front.Automation.Plugin.Tests
             {
                 var from = forward.GetParameters()[0].ParameterType;
                 var back = converts.Single(m => m.GetParameters()[0].ParameterType == forward.ReturnType && m.ReturnType == from);
-                foreach (var value in Enum.GetValues(from))
+                Assert.NotEmpty(Values(from));
+                foreach (var value in Values(from))
                 {
                     var there = forward.Invoke(null, new[] { value });
                     Assert.Equal(value, back.Invoke(null, new[] { there }));
                 }
-                var unlisted = Enum.ToObject(from, 999);
+                // The terminal's Brarovo.Data types are classes of named instances; null is not one.
+                var unlisted = from.IsEnum ? Enum.ToObject(from, 999) : null;
                 var error = Assert.Throws<TargetInvocationException>(() => forward.Invoke(null, new[] { unlisted }));
                 Assert.IsType<ArgumentException>(error.InnerException);
             }
+        }
+
+        private static IEnumerable<object> Values(Type type)
+        {
+            return type.IsEnum
+                ? Enum.GetValues(type).Cast<object>()
+                : type.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == type).Select(f => f.GetValue(null));
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Brarovo.Front.Automation.Plugin.Controls
     {
         private readonly ListAction<TWrapper> ClickAction;
 
-        public ListBaseWrapper(string name, string commentName, TListControl control, Views.ViewBase view,
+        public ListBaseWrapper(string name, string commentName, TListControl control, ViewBase view,
             ListAction<TWrapper> clickAction, Data.TestSession session) : base(name, commentName, control, view, session)
         {
             ClickAction = clickAction;

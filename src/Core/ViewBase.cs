@@ -1,4 +1,4 @@
-namespace Brarovo.Front.Automation.Plugin.Core
+namespace Brarovo.Front.Automation.Plugin
 {
     using System;
     using System.Windows;

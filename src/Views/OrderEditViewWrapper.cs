@@ -14,7 +14,7 @@ namespace Brarovo.Front.Automation.Plugin.Views
     /// name and a description taken from the screen. This class holds no wrapper fields: every
     /// property getter asks WrapperManager for the wrapper and passes a factory to build one.
     /// </summary>
-    internal sealed class OrderEditViewWrapper : Core.ViewBase<Brarovo.Front.Views.OrderEditView, IOrderEditModel, Brarovo.Front.Common.MVCFramework.ModelInterfaces.IOrderEditViewModel>, IOrderEditView
+    internal sealed class OrderEditViewWrapper : ViewBase<Brarovo.Front.Views.OrderEditView, IOrderEditModel, Brarovo.Front.Common.MVCFramework.ModelInterfaces.IOrderEditViewModel>, IOrderEditView
 	{
 		public override string TypeName
 		{

@@ -69,6 +69,10 @@ namespace Brarovo.Front.Automation.Interfaces.Data
         ORDER_LAST_PAYMENT_CONFIRM
     }
 
+    public enum CashRegisterEmulatorStateType
+    {
+    }
+
     public enum CourseDishesCookingMode
     {
         SEQUENCE,

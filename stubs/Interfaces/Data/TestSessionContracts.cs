@@ -9,6 +9,8 @@ namespace Brarovo.Front.Automation.Interfaces.Data
         Guid Id { get; }
 
         string Name { get; }
+
+        void Close();
     }
 
     public interface ICallback<in T>

@@ -8,4 +8,8 @@ namespace Brarovo.CashServer.Services.Data.Kitchen
         DISTRIBUTE,
         FLEXIBLE
     }
+
+    public enum CookingStatus
+    {
+    }
 }

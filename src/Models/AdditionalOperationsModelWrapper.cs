@@ -1,0 +1,16 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Wrapper of the model of the additional operations screen.
+	/// </summary>
+	internal sealed class AdditionalOperationsModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IAdditionalOperationsModel>, IAdditionalOperationsModel
+	{
+		public AdditionalOperationsModelWrapper(Common.MVCFramework.ModelInterfaces.IAdditionalOperationsModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

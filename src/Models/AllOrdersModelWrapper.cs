@@ -1,0 +1,16 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Wrapper of the orders of all waiters.
+	/// </summary>
+	internal sealed class AllOrdersModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IAllOrdersModel>, IAllOrdersModel
+	{
+		public AllOrdersModelWrapper(Common.MVCFramework.ModelInterfaces.IAllOrdersModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

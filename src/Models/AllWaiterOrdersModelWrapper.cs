@@ -1,0 +1,16 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Wrapper of the orders of one waiter.
+	/// </summary>
+	internal sealed class AllWaiterOrdersModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IAllWaiterOrdersModel>, IAllWaiterOrdersModel
+	{
+		public AllWaiterOrdersModelWrapper(Common.MVCFramework.ModelInterfaces.IAllWaiterOrdersModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

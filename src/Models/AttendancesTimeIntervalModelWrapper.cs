@@ -1,0 +1,16 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Wrapper of the time interval of attendances.
+	/// </summary>
+	internal sealed class AttendancesTimeIntervalModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.TimeManagement.IAttendancesTimeIntervalModel>, IAttendancesTimeIntervalModel
+	{
+		public AttendancesTimeIntervalModelWrapper(Common.MVCFramework.ModelInterfaces.TimeManagement.IAttendancesTimeIntervalModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Wrapper of the barcode editor.
+	/// </summary>
+	internal sealed class BarcodeEditModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IBarcodeModel>, IBarcodeEditModel
+	{
+		public BarcodeEditModelWrapper(Common.MVCFramework.ModelInterfaces.IBarcodeModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

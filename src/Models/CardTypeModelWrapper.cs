@@ -1,0 +1,16 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Wrapper of a discount card type.
+	/// </summary>
+	internal sealed class CardTypeModelWrapper : ModelWrapper<CashServer.Services.Data.ICardDiscountType>, ICardTypeModel
+	{
+		public CardTypeModelWrapper(CashServer.Services.Data.ICardDiscountType model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Wrapper of a chooser of button items.
+	/// </summary>
+	internal sealed class ChooserModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Buttons.IChooserModel>, IChooserModel
+	{
+		public ChooserModelWrapper(Common.MVCFramework.ModelInterfaces.Buttons.IChooserModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

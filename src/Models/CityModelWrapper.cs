@@ -1,0 +1,16 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Wrapper of a city.
+	/// </summary>
+	internal sealed class CityModelWrapper : ModelWrapper<CashServer.Services.Data.ICity>, ICityModel
+	{
+		public CityModelWrapper(CashServer.Services.Data.ICity model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

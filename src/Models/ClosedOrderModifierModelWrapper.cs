@@ -1,0 +1,16 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Wrapper of a modifier item of a closed order.
+	/// </summary>
+	internal sealed class ClosedOrderModifierModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IClosedOrderItemModifierModel>, IClosedOrderModifierModel
+	{
+		public ClosedOrderModifierModelWrapper(Common.MVCFramework.ModelInterfaces.IClosedOrderItemModifierModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Wrapper of the editing of a compound order item.
+	/// </summary>
+	internal sealed class CompoundOrderItemEditModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.CompoundOrderItems.ICompoundOrderItemEditModel>, ICompoundOrderItemEditModel
+	{
+		public CompoundOrderItemEditModelWrapper(Common.MVCFramework.ModelInterfaces.CompoundOrderItems.ICompoundOrderItemEditModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Wrapper of the current documents.
+	/// </summary>
+	internal sealed class CurrentDocumentsModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.CurrentOrders.ICurrentDocumentsModel>, ICurrentDocumentsModel
+	{
+		public CurrentDocumentsModelWrapper(Common.MVCFramework.ModelInterfaces.CurrentOrders.ICurrentDocumentsModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Wrapper of a discount card of a customer.
+	/// </summary>
+	internal sealed class CustomerDiscountCardModelWrapper : ModelWrapper<CashServer.Services.Data.Discounts.CustomerDiscountCard>, ICustomerDiscountCardModel
+	{
+		public CustomerDiscountCardModelWrapper(CashServer.Services.Data.Discounts.CustomerDiscountCard model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Wrapper of a customer.
+	/// </summary>
+	internal sealed class CustomerInfoModelWrapper : ModelWrapper<CashServer.Services.Data.ICustomer>, ICustomerInfoModel
+	{
+		public CustomerInfoModelWrapper(CashServer.Services.Data.ICustomer model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Wrapper of a cancel cause of a delivery.
+	/// </summary>
+	internal sealed class DeliveryCancelCauseModelWrapper : ModelWrapper<CashServer.Services.Data.IDeliveryCancelCause>, IDeliveryCancelCauseModel
+	{
+		public DeliveryCancelCauseModelWrapper(CashServer.Services.Data.IDeliveryCancelCause model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

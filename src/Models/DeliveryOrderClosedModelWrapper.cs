@@ -1,0 +1,16 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Wrapper of a delivery with a closed order.
+	/// </summary>
+	internal sealed class DeliveryOrderClosedModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Deliveries.IDeliveryWithClosedOrder>, IDeliveryOrderClosedModel
+	{
+		public DeliveryOrderClosedModelWrapper(Common.MVCFramework.ModelInterfaces.Deliveries.IDeliveryWithClosedOrder model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели доступного группового модификатора.
+	/// </summary>
+	internal sealed class OrderAvailableGroupModifierModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IAvailableGroupModifierModel>, IOrderAvailableGroupModifierModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public OrderAvailableGroupModifierModelWrapper(Common.MVCFramework.ModelInterfaces.IAvailableGroupModifierModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели доступного простого модификатора.
+	/// </summary>
+	internal sealed class OrderAvailableModifierModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IAvailableSimpleModifierModel>, IOrderAvailableModifierModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public OrderAvailableModifierModelWrapper(Common.MVCFramework.ModelInterfaces.IAvailableSimpleModifierModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели компонента составного блюда заказа.
+	/// </summary>
+	internal sealed class OrderComponentModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemComponentModel>, IOrderComponentModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public OrderComponentModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemComponentModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

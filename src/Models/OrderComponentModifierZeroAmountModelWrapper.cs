@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели модификатора компонента составного блюда с нулевым количеством.
+	/// </summary>
+	internal sealed class OrderComponentModifierZeroAmountModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemZeroAmountComponentModifierModel>, IOrderComponentModifierZeroAmountModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public OrderComponentModifierZeroAmountModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemZeroAmountComponentModifierModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели экрана редактирования заказа.
+	/// </summary>
+	internal sealed class OrderEditModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderEditViewModel>, IOrderEditModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public OrderEditModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderEditViewModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели дочернего модификатора группы с нулевым количеством.
+	/// </summary>
+	internal sealed class OrderGroupModifierPartZeroAmountModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemZeroAmountModifierModel>, IOrderGroupModifierPartZeroAmountModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public OrderGroupModifierPartZeroAmountModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemZeroAmountModifierModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели микса заказа.
+	/// </summary>
+	internal sealed class OrderMixItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemMixModel>, IOrderMixItemModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public OrderMixItemModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemMixModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

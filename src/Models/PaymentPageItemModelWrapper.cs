@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели оплаты на экране оплаты.
+	/// </summary>
+	internal sealed class PaymentPageItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Payment.IPaymentItemBaseModel>, IPaymentPageItemModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public PaymentPageItemModelWrapper(Common.MVCFramework.ModelInterfaces.Payment.IPaymentItemBaseModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для типа оплаты.
+	/// </summary>
+	internal sealed class PaymentTypeModelWrapper : ModelWrapper<CashServer.Services.Data.IPaymentType>, IPaymentTypeModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public PaymentTypeModelWrapper(CashServer.Services.Data.IPaymentType model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели незакрытой личной смены при закрытии кассовой смены.
+	/// </summary>
+	internal sealed class PersonalSessionCloseInfoModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.CafeSession.IPersonalSessionCloseInfoModel>, IPersonalSessionCloseInfoModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public PersonalSessionCloseInfoModelWrapper(Common.MVCFramework.ModelInterfaces.CafeSession.IPersonalSessionCloseInfoModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

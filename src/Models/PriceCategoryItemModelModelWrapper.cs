@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели назначенной ценовой категории.
+	/// </summary>
+	internal sealed class PriceCategoryItemModelModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Discount.IPriceCategoryItemModel>, IPriceCategoryItemModelModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public PriceCategoryItemModelModelWrapper(Common.MVCFramework.ModelInterfaces.Discount.IPriceCategoryItemModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели размера блюда.
+	/// </summary>
+	internal sealed class ProductSizeModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Products.IProductSizeModel>, IProductSizeModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public ProductSizeModelWrapper(Common.MVCFramework.ModelInterfaces.Products.IProductSizeModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

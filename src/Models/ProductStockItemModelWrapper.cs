@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели остатка продукта.
+	/// </summary>
+	internal sealed class ProductStockItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.ProductStocks.IProductStockModel>, IProductStockItemModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public ProductStockItemModelWrapper(Common.MVCFramework.ModelInterfaces.ProductStocks.IProductStockModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

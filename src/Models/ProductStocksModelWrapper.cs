@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели остатков продуктов.
+	/// </summary>
+	internal sealed class ProductStocksModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.ProductStocks.IProductStocksModel>, IProductStocksModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public ProductStocksModelWrapper(Common.MVCFramework.ModelInterfaces.ProductStocks.IProductStocksModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

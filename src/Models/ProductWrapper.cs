@@ -1,0 +1,38 @@
+using System;
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для продукта меню.
+	/// </summary>
+	internal sealed class ProductWrapper : ModelWrapper<CashServer.Services.Data.IProduct>, IProductModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public ProductWrapper(CashServer.Services.Data.IProduct model, TestSession session)
+			: base(model, session)
+		{
+		}
+
+		#region Implementation of IProductModel
+
+		/// <inheritdoc/>
+		public string Name
+		{
+			get { return Invoke(() => Model.Name); }
+		}
+
+		/// <inheritdoc/>
+		public Guid Id
+		{
+			get { return Invoke(() => Model.Id); }
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели элемента списка отчётов.
+	/// </summary>
+	internal sealed class ReportsItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IReportsItemReportModel>, IReportsItemModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public ReportsItemModelWrapper(Common.MVCFramework.ModelInterfaces.IReportsItemReportModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

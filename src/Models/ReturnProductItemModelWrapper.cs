@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели возвращаемого товара.
+	/// </summary>
+	internal sealed class ReturnProductItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IReturnProductItem>, IReturnProductItemModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public ReturnProductItemModelWrapper(Common.MVCFramework.ModelInterfaces.IReturnProductItem model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели возврата товаров.
+	/// </summary>
+	internal sealed class ReturnProductsModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IReturnProductsModel>, IReturnProductsModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public ReturnProductsModelWrapper(Common.MVCFramework.ModelInterfaces.IReturnProductsModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели роли пользователя.
+	/// </summary>
+	internal sealed class RoleModelWrapper : ModelWrapper<CashServer.Services.Data.IRole>, IRoleModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public RoleModelWrapper(CashServer.Services.Data.IRole model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

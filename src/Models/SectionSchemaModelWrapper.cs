@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели схемы залов.
+	/// </summary>
+	internal sealed class SectionSchemaModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Sections.ISectionSchemaModel>, ISectionSchemaModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public SectionSchemaModelWrapper(Common.MVCFramework.ModelInterfaces.Sections.ISectionSchemaModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

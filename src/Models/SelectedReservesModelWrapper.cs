@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели резервов на выбранную дату.
+	/// </summary>
+	internal sealed class SelectedReservesModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Reserves.ISelectedDateReservesModel>, ISelectedReservesModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public SelectedReservesModelWrapper(Common.MVCFramework.ModelInterfaces.Reserves.ISelectedDateReservesModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

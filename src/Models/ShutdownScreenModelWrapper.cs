@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели экрана завершения работы.
+	/// </summary>
+	internal sealed class ShutdownScreenModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IShutdownScreenModel>, IShutdownScreenModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public ShutdownScreenModelWrapper(Common.MVCFramework.ModelInterfaces.IShutdownScreenModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

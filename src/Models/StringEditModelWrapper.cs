@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели редактируемого строкового значения.
+	/// </summary>
+	internal sealed class StringEditModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.MultiProps.ICustomerMultiPropertyValueEditModel>, IStringEditModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public StringEditModelWrapper(Common.MVCFramework.ModelInterfaces.MultiProps.ICustomerMultiPropertyValueEditModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

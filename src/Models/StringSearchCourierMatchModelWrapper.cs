@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели найденного курьера.
+	/// </summary>
+	internal sealed class StringSearchCourierMatchModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Search.CourierSearchModel>, IStringSearchCourierMatchModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public StringSearchCourierMatchModelWrapper(Common.MVCFramework.ModelInterfaces.Search.CourierSearchModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели временного интервала.
+	/// </summary>
+	internal sealed class TimeIntervalModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.TimeManagement.ITimeIntervalModel>, ITimeIntervalModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public TimeIntervalModelWrapper(Common.MVCFramework.ModelInterfaces.TimeManagement.ITimeIntervalModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели пользователя.
+	/// </summary>
+	internal sealed class UserModelWrapper : ModelWrapper<CashServer.Services.Data.IUser>, IUserModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public UserModelWrapper(CashServer.Services.Data.IUser model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели долга официанта.
+	/// </summary>
+	internal sealed class WaiterDebtItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IWaiterDebtItemModel>, IWaiterDebtItemModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public WaiterDebtItemModelWrapper(Common.MVCFramework.ModelInterfaces.IWaiterDebtItemModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели заказов выбранной группы слотов официанта.
+	/// </summary>
+	internal sealed class WaiterSelectedSlotGroupOrdersModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IWaiterSelectedSlotGroupOrdersModel>, IWaiterSelectedSlotGroupOrdersModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public WaiterSelectedSlotGroupOrdersModelWrapper(Common.MVCFramework.ModelInterfaces.IWaiterSelectedSlotGroupOrdersModel model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Brarovo.Front.Automation.Interfaces.Models;
+using Brarovo.Front.Automation.Plugin.Data;
+
+namespace Brarovo.Front.Automation.Plugin.Models
+{
+	/// <summary>
+	/// Враппер для модели слота официанта.
+	/// </summary>
+	internal sealed class WaiterSlotModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IWaiterSlot>, IWaiterSlotModel
+	{
+		/// <summary>
+		/// Конструктор. Создаёт оболочку вокруг модели.
+		/// </summary>
+		/// <param name="model">Модель.</param>
+		/// <param name="session">Сессия.</param>
+		public WaiterSlotModelWrapper(Common.MVCFramework.ModelInterfaces.IWaiterSlot model, TestSession session)
+			: base(model, session)
+		{
+		}
+	}
+}

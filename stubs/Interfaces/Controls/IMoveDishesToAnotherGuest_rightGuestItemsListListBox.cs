@@ -1,0 +1,10 @@
+// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): the right guest's dishes list of the move dishes popup.
+using Brarovo.Front.Automation.Interfaces.Models;
+
+namespace Brarovo.Front.Automation.Interfaces.Controls
+{
+    public interface IMoveDishesToAnotherGuest_rightGuestItemsListListBox : IListBox<IDishListItemModel>
+    {
+        void Move(IDishListItemModel model);
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a terminal screen or popup as a test reaches it, with its controls.
+using Brarovo.Front.Automation.Interfaces.Controls;
+
+namespace Brarovo.Front.Automation.Interfaces.Views
+{
+    public interface IBraratroCard51AuthPopup : IView
+    {
+        IButton btnOk { get; }
+        IButton btnCancel { get; }
+        INumpad numCard { get; }
+    }
+}

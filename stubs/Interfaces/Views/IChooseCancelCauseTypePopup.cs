@@ -1,0 +1,16 @@
+// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a terminal screen or popup as a test reaches it, with its controls.
+using Brarovo.Front.Automation.Interfaces.Controls;
+using Brarovo.Front.Automation.Interfaces.Models;
+
+namespace Brarovo.Front.Automation.Interfaces.Views
+{
+    public interface IChooseCancelCauseTypePopup : IView<IChooseCancelCauseTypeModel>
+    {
+        ITextBox txtComment { get; }
+        IButton btnComment { get; }
+        ICheckBox chkKeyboard { get; }
+        IListBox<IDeliveryCancelCauseModel> lstRemovalTypes { get; }
+        IButton btnOk { get; }
+        IButton btnCancel { get; }
+    }
+}

@@ -1,0 +1,21 @@
+// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a terminal screen or popup as a test reaches it, with its controls.
+using Brarovo.Front.Automation.Interfaces.Controls;
+using Brarovo.Front.Automation.Interfaces.Models;
+
+namespace Brarovo.Front.Automation.Interfaces.Views
+{
+    public interface ICurrentOpenOrdersView : IView<ICurrentOpenOrdersModel>
+    {
+        IButton btnDocuments { get; }
+        IButton btnClosedOrders { get; }
+        IButton btnDeleteOrder { get; }
+        IListBox<IOpenedOrderInfoModel> lstOpenOrders { get; }
+        IButton btnAdditional { get; }
+        IButton btnLock { get; }
+        IButton btnBack { get; }
+        ITextBox txtSearchString { get; }
+        IButton btnClearSearchString { get; }
+        ICheckBox chkKeyboard { get; }
+        ICheckBox chkExpandKeyboard { get; }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a terminal screen or popup as a test reaches it, with its controls.
+using Brarovo.Front.Automation.Interfaces.Controls;
+
+namespace Brarovo.Front.Automation.Interfaces.Views
+{
+    public interface IDeliveryProblemPopup : IView
+    {
+        ITextBox txtComment { get; }
+        IButton btnComment { get; }
+        ICheckBox chkProblem { get; }
+        ICheckBox chkKeyboard { get; }
+        IButton btnOk { get; }
+        IButton btnCancel { get; }
+    }
+}

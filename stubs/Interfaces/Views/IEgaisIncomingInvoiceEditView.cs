@@ -1,0 +1,20 @@
+// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a terminal screen or popup as a test reaches it, with its controls.
+using Brarovo.Front.Automation.Interfaces.Controls;
+using Brarovo.Front.Automation.Interfaces.Models;
+
+namespace Brarovo.Front.Automation.Interfaces.Views
+{
+    public interface IEgaisIncomingInvoiceEditView : IView<IEgaisIncomingInvoiceEditModel>
+    {
+        IButton btnProblem { get; }
+        IButton btnConfirm { get; }
+        IButton btnBack { get; }
+        IListBox<IEgaisIncomingInvoiceItemInfoModelModel> lstItems { get; }
+        IButton btnAdditional { get; }
+        IButton btnLock { get; }
+        ITextBox txtSearchString { get; }
+        IButton btnClearSearchString { get; }
+        ICheckBox chkKeyboard { get; }
+        ICheckBox chkExpandKeyboard { get; }
+    }
+}

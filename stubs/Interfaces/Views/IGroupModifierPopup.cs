@@ -1,0 +1,12 @@
+// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a terminal screen or popup as a test reaches it, with its controls.
+using Brarovo.Front.Automation.Interfaces.Controls;
+using Brarovo.Front.Automation.Interfaces.Models;
+
+namespace Brarovo.Front.Automation.Interfaces.Views
+{
+    public interface IGroupModifierPopup : IView<IOrderGroupModifierProxyModel>, IOkCancelBaseView
+    {
+        IButton btnClean { get; }
+        IGroupModifier_lstModifiersListPanel lstModifiers { get; }
+    }
+}

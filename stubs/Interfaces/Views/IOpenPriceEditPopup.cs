@@ -1,0 +1,16 @@
+// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a terminal screen or popup as a test reaches it, with its controls.
+using Brarovo.Front.Automation.Interfaces.Controls;
+
+namespace Brarovo.Front.Automation.Interfaces.Views
+{
+    public interface IOpenPriceEditPopup : IView
+    {
+        ITextBox txtComment { get; }
+        IButton btnComment { get; }
+        IButton btnDelete { get; }
+        ICheckBox chkKeyboard { get; }
+        INumpad numPrice { get; }
+        IButton btnOk { get; }
+        IButton btnCancel { get; }
+    }
+}

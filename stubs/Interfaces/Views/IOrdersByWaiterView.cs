@@ -1,0 +1,30 @@
+// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a terminal screen or popup as a test reaches it, with its controls.
+using Brarovo.Front.Automation.Interfaces.Controls;
+using Brarovo.Front.Automation.Interfaces.Models;
+
+namespace Brarovo.Front.Automation.Interfaces.Views
+{
+    public interface IOrdersByWaiterView : IView<IAllWaitersModel>
+    {
+        IButton btnDelete { get; }
+        IButton btnCarryOver { get; }
+        IButton btnBillOrder { get; }
+        IButton btnPayOrderOnWaiter { get; }
+        IButton btnCancelAction { get; }
+        IButton btnAllWaiterOrders { get; }
+        IButton btnFastCheque { get; }
+        IButton btnGoToDeliveries { get; }
+        IOrdersByWaiter_lstSlotGroupsListBox lstSlotGroups { get; }
+        IListPanel<IWaiterSlotModel> lstSlots { get; }
+        ILabelText lblSessionStartDate { get; }
+        ILabelText lblCashAmount { get; }
+        ILabelText lblDeleteModeMessage { get; }
+        ILabelText lblCarryOverModeMessage { get; }
+        IButton btnSectionSchema { get; }
+        IButton btnAllTables { get; }
+        IButton btnByWaiters { get; }
+        IButton btnBanquetsReserves { get; }
+        IButton btnAdditional { get; }
+        IButton btnLock { get; }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a terminal screen or popup as a test reaches it, with its controls.
+using Brarovo.Front.Automation.Interfaces.Controls;
+
+namespace Brarovo.Front.Automation.Interfaces.Views
+{
+    public interface IReturnProductsAdditionalOperationsPopup : IView
+    {
+        IButton btnChooseOrderType { get; }
+        IButton btnChooseTaxationSystem { get; }
+        IButton btnChooseRestaurantSection { get; }
+        IButton btnChooseRemovalType { get; }
+        IButton btnClose { get; }
+    }
+}

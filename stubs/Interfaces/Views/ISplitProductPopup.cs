@@ -1,0 +1,15 @@
+// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a terminal screen or popup as a test reaches it, with its controls.
+using Brarovo.Front.Automation.Interfaces.Controls;
+
+namespace Brarovo.Front.Automation.Interfaces.Views
+{
+    public interface ISplitProductPopup : IView
+    {
+        IButton rbtIntoEqualParts { get; }
+        IButton rbtIntoTwoUnequalParts { get; }
+        ICheckBox chkAmongGuests { get; }
+        INumpad numNumber { get; }
+        IButton btnOk { get; }
+        IButton btnCancel { get; }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a terminal screen or popup as a test reaches it, with its controls.
+using Brarovo.Front.Automation.Interfaces.Controls;
+using Brarovo.Front.Automation.Interfaces.Models;
+
+namespace Brarovo.Front.Automation.Interfaces.Views
+{
+    public interface IStringListEditPopup : IView<IStringListEditModel>
+    {
+        IButton btnAdd { get; }
+        IButton btnClose { get; }
+        IStringListEdit_lstItemsListPanel lstItems { get; }
+    }
+}

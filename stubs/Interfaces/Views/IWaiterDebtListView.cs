@@ -1,0 +1,15 @@
+// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a terminal screen or popup as a test reaches it, with its controls.
+using Brarovo.Front.Automation.Interfaces.Controls;
+using Brarovo.Front.Automation.Interfaces.Models;
+
+namespace Brarovo.Front.Automation.Interfaces.Views
+{
+    public interface IWaiterDebtListView : IView<IWaiterDebtsModel>
+    {
+        IButton btnUpdate { get; }
+        IListBox<IWaiterDebtItemModel> lstDebts { get; }
+        IButton btnAdditional { get; }
+        IButton btnLock { get; }
+        IButton btnBack { get; }
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the Brarovo Front terminal: the environment info model.
+namespace Brarovo.Front.Common.MVCFramework.ModelInterfaces
+{
+    public interface IEnvironmentInfoModel
+    {
+    }
+}

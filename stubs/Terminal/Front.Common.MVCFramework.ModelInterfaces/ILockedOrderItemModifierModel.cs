@@ -1,0 +1,7 @@
+// Stand-in for the Brarovo Front terminal: a modifier of a locked order.
+namespace Brarovo.Front.Common.MVCFramework.ModelInterfaces
+{
+    public interface ILockedOrderItemModifierModel
+    {
+    }
+}
