@@ -3,9 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using Brarovo.Front.Automation.Interfaces.Controls;
 using Brarovo.Front.Automation.Plugin.Views;
-using Brarovo.Front.Api.UI;
 using Brarovo.Front.Automation.Interfaces.Models;
-using Brarovo.Front.Api.UI.Common;
 using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Controls
 {

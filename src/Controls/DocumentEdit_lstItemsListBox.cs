@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Brarovo.Front.Automation.Interfaces.Controls;
 using Brarovo.Front.Automation.Plugin.Views;
-using Brarovo.Front.Api.UI;
 using Brarovo.Front.Automation.Interfaces.Models;
 using Brarovo.Front.Automation.Plugin.Data;
 using FrontModels = Brarovo.Front.Common.MVCFramework.ModelInterfaces.DocumentsCirculation;

@@ -37,7 +37,7 @@ namespace Brarovo.Front.Automation.Plugin.Controls
         /// Order matters: log first, then check the row, then the child, and only then invoke, so a
         /// failed check leaves a logged attempt but no click.
         /// </summary>
-        public void Click(TWrapper model, Action<TWrapper> clickAction, string childControlName)
+        public void Click(TWrapper model, Action<TWrapper> clickAction, string childControlName = null)
         {
             // For example, a child name of "btnEdit" gives the suffix " ('btnEdit')"; an empty or
             // null name adds nothing.

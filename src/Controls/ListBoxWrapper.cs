@@ -33,8 +33,8 @@ namespace Brarovo.Front.Automation.Plugin.Controls
             }
         }
 
-        public ListBoxWrapper(string name, string commentName, ListBox control, [NotNull] ViewBase view, ListAction<TWrapper> clickAction, [NotNull] TestSession session)
-            : base(name, commentName, control, view, clickAction, session)
+        public ListBoxWrapper(string name, string commentName, ListBox control, [NotNull] ViewBase view, ListAction<TWrapper> listAction, [NotNull] TestSession session)
+            : base(name, commentName, control, view, listAction, session)
         {
         }
 

@@ -5,13 +5,11 @@ using Brarovo.Front.Automation.Interfaces.Controls;
 using Brarovo.Front.Automation.Plugin.Core;
 using Brarovo.Front.Automation.Plugin.Data;
 using Brarovo.Front.Automation.Plugin.Views;
-using Brarovo.Front.Api.UI;
 using Brarovo.Front.Automation.Interfaces.Models;
 using Brarovo.Framework.Common.Helpers;
 using Brarovo.Front.Common.MVCFramework;
 using FrontModels = Brarovo.Front.Common.MVCFramework.ModelInterfaces;
 
-using Brarovo.Front.Common.MVCFramework.Helpers;
 namespace Brarovo.Front.Automation.Plugin.Controls
 {
     /// <summary>

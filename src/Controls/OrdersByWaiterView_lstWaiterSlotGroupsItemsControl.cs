@@ -7,7 +7,6 @@ using System;
 using System.Linq;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces;
 using Brarovo.Front.Automation.Plugin.Core;
-using Brarovo.Front.Automation.Modifiers;
 using System.Windows.Controls;
 using Brarovo.Framework.Common.Helpers;
 using System.Windows;

@@ -4,8 +4,6 @@ using Brarovo.Front.Automation.Plugin.Data;
 using Brarovo.Front.Automation.Interfaces.Models;
 using Brarovo.Front.Automation.Plugin.Views;
 using System;
-using Brarovo.Front.Common.MVCFramework.ModelInterfaces.DocumentsCirculation;
-using Brarovo.Front.Automation.Modifiers;
 using System.Windows.Controls;
 
 namespace Brarovo.Front.Automation.Plugin.Controls

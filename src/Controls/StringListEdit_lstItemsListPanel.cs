@@ -5,7 +5,6 @@ using Brarovo.Front.Automation.Interfaces.Models;
 using Brarovo.Front.Automation.Plugin.Views;
 using System;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.MultiProps;
-using Brarovo.Front.Automation.Modifiers;
 using System.Windows.Controls;
 
 namespace Brarovo.Front.Automation.Plugin.Controls

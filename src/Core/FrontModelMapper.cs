@@ -58,7 +58,7 @@ namespace Brarovo.Front.Automation.Plugin.Core
 
             // The indexer requires an IOrderItemModel entry to exist already; otherwise it throws
             // KeyNotFoundException.
-            BaseModelsMap[typeof(IOrderItemModel)].Add(typeof(IOrderItemGuestModel), typeof(IOrderGuestModel));
+            BaseModelsMap[typeof(Interfaces.Models.IOrderItemModel)].Add(typeof(IOrderItemGuestModel), typeof(IOrderGuestModel));
         }
 
         #endregion

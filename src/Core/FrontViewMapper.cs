@@ -4,8 +4,6 @@ namespace Brarovo.Front.Automation.Plugin.Core {
 	using System.Linq;
 
 	using Brarovo.Front.Api;
-	using Brarovo.Front.Api.Data.Light;
-	using Brarovo.Front.Api.UI;
 	using Brarovo.Front.Automation.Interfaces.Views;
 	using Brarovo.Front.Automation.Plugin.Data;
 	using Brarovo.Front.Automation.Plugin.Views;
@@ -22,7 +20,6 @@ namespace Brarovo.Front.Automation.Plugin.Core {
 	using Brarovo.Front.Views.ProductStocks;
 
 	using MessagesPopupWrapper = Brarovo.Front.Automation.Plugin.Views.MessagesPopupWrapper;
-	using PriceCategory = Brarovo.Front.Api.Data.Light.PriceCategory;
 	using Settings = Brarovo.Front.Views.Settings;
 	using StopListView = Brarovo.Front.Views.StopListView;
 	using StreetEditView = Brarovo.Front.Views.StreetEditView;

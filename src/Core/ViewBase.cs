@@ -4,6 +4,7 @@ namespace Brarovo.Front.Automation.Plugin
     using System.Windows;
     using System.Windows.Automation;
 
+	using Brarovo.Front.Automation.Plugin.Core;
 	using Brarovo.Front.Automation.Plugin.Data;
 	using Brarovo.Front.Automation.Plugin.Models;
 	using Brarovo.Front.Automation.Interfaces.Models;

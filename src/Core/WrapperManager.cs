@@ -66,14 +66,18 @@ namespace Brarovo.Front.Automation.Plugin.Core
 
         /// <summary>
         /// With noCache set, an already cached wrapper is still returned; only a newly created one
-        /// is left out of the cache.
+        /// is left out of the cache. A missing control gives null, or throws with throwIfNotExists.
         /// </summary>
-        public static TWrapper GetControlWrapper<TControl, TWrapper>(TControl control, Func<TControl, TWrapper> wrapperFactory, bool noCache = false)
+        public static TWrapper GetControlWrapper<TControl, TWrapper>(this TControl control, Func<TControl, TWrapper> wrapperFactory, bool noCache = false, bool throwIfNotExists = false)
             where TControl : FrameworkElement
             where TWrapper : SessionObject
         {
             if (control == null)
             {
+                if (throwIfNotExists)
+                {
+                    throw new Interfaces.Exceptions.UnexpectedBehaviorException("Контрол типа '" + typeof(TControl).Name + "' не найден.");
+                }
                 return null;
             }
             lock (ControlWrappersCache)
@@ -147,7 +151,7 @@ namespace Brarovo.Front.Automation.Plugin.Core
         /// <summary>
         /// Throws an invalid cast if the wrapper is not a ModelWrapper.
         /// </summary>
-        public static object GetModel(IModel wrapper)
+        public static object GetModel(this IModel wrapper)
         {
             if (wrapper == null)
             {

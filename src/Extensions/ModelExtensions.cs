@@ -9,10 +9,8 @@ using Brarovo.Front.Common.MVCFramework.ModelInterfaces;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.PriceCategories;
 using Brarovo.Front.Model;
 using Brarovo.Front.Model.Kitchen;
-using Brarovo.CashServer.Extensions;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.CafeSession;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.DocumentsCirculation;
-using Brarovo.Front.Common.MVCFramework.ModelInterfaces.DocumentsCirculation.Items;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.Kitchen;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.Products;
 

@@ -3,6 +3,7 @@ using Brarovo.CashServer.Services.Data;
 using Brarovo.Framework.Common;
 using Brarovo.Front.Automation.Interfaces.Models;
 using Brarovo.Front.Automation.Plugin.Data;
+using Brarovo.Front.Common.MVCFramework.ModelInterfaces;
 
 namespace Brarovo.Front.Automation.Plugin.Models
 {
@@ -21,6 +22,11 @@ namespace Brarovo.Front.Automation.Plugin.Models
 		/// The wrapped terminal model.
 		/// </summary>
 		public object ModelUntyped { get; }
+
+		/// <summary>
+		/// Whether the terminal holds the model locked; a model that cannot be locked never is.
+		/// </summary>
+		public bool IsLocked => Invoke(() => (ModelUntyped as ILockableModel)?.IsLocked == true);
 
 		/// <summary>
 		/// Reads the model on the UI thread, after the fail-fast check of the plugin.

@@ -1,5 +1,6 @@
 using System;
 using System.Threading;
+using Brarovo.CashServer.Services;
 using Brarovo.CashServer.Services.Core;
 using Brarovo.CashServer.Services.Extensions;
 using Brarovo.Data;

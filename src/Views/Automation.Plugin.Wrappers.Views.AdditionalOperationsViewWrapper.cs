@@ -4,8 +4,8 @@ using Brarovo.Front.Automation.Interfaces.Models;
 using Brarovo.Front.Automation.Plugin.Core;
 using Brarovo.Front.Automation.Interfaces.Views;
 using Brarovo.Front.Automation.Plugin.Data;
-using Brarovo.Front.Automation.Plugin.Utils;
 using Brarovo.Front.Common.MVCFramework;
+using ModelInterfaces = Brarovo.Front.Common.MVCFramework.ModelInterfaces;
 using Brarovo.Front.Views;
 
 namespace Brarovo.Front.Automation.Plugin.Views

@@ -14,7 +14,6 @@ using Brarovo.Front.Automation.Plugin.Models;
 using Brarovo.Front.Common.CustomControls;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.Sections;
-using Brarovo.Front.Controllers.ViewModels;
 using Brarovo.Front.Views;
 using Brarovo.CashServer.Services.Data;
 

@@ -11,8 +11,6 @@ using Brarovo.Front.Automation.Plugin.Data;
 using Brarovo.Front.Automation.Plugin.Models;
 using Brarovo.Front.Common.CustomControls;
 using Brarovo.Front.Common.CustomControls.Numpad;
-using Brarovo.Front.Controllers.ViewModels;
-using Brarovo.Front.Domain.Entities;
 using Brarovo.Front.Views;
 
 namespace Brarovo.Front.Automation.Plugin.Views

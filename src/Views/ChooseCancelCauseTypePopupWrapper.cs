@@ -11,7 +11,6 @@ using Brarovo.Front.Automation.Plugin.Data;
 using Brarovo.Front.Automation.Plugin.Models;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces;
 using Brarovo.Front.Views;
-using Brarovo.Front.Automation.Plugin.Ext;
 
 namespace Brarovo.Front.Automation.Plugin.Views
 {

@@ -5,7 +5,6 @@ using Brarovo.Front.Automation.Interfaces.Views;
 using Brarovo.Front.Automation.Plugin.Controls;
 using Brarovo.Front.Automation.Plugin.Core;
 using Brarovo.Front.Automation.Plugin.Data;
-using Brarovo.Front.Automation.Plugin.Ext;
 using Brarovo.Front.Common.MVCFramework;
 using Brarovo.Front.Views;
 

@@ -1,6 +1,5 @@
 using Microsoft.Surface.Presentation.Controls;
 using Microsoft.Surface.Presentation.Controls.Primitives;
-using Brarovo.Front.Api.UI;
 using Brarovo.Front.Automation.Interfaces.Models;
 using Brarovo.Front.Automation.Interfaces.Views;
 using Brarovo.Front.Automation.Plugin.Controls;
@@ -14,7 +13,7 @@ using IButton = Brarovo.Front.Automation.Interfaces.Controls.IButton;
 using ICheckBox = Brarovo.Front.Automation.Interfaces.Controls.ICheckBox;
 using IClosedOrderModel = Brarovo.Front.Automation.Interfaces.Models.IClosedOrderModel;
 using ICurrentClosedOrdersModel = Brarovo.Front.Automation.Interfaces.Models.ICurrentClosedOrdersModel;
-using IListBox = Brarovo.Front.Automation.Interfaces.Controls.IListBox;
+using Brarovo.Front.Automation.Interfaces.Controls;
 using ITextBox = Brarovo.Front.Automation.Interfaces.Controls.ITextBox;
 using ListBox = System.Windows.Controls.ListBox;
 

@@ -5,7 +5,6 @@ using Brarovo.Front.Automation.Plugin.Core;
 using Brarovo.Front.Automation.Plugin.Data;
 using Brarovo.Front.Common.CustomControls;
 using Brarovo.Front.Views;
-using Brarovo.Front.Automation.Interfaces.Controls.InternalControls;
 using Microsoft.Surface.Presentation.Controls;
 using Microsoft.Surface.Presentation.Controls.Primitives;
 

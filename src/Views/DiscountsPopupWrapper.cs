@@ -6,7 +6,7 @@ using Brarovo.Front.Automation.Plugin.Core;
 using Brarovo.Front.Automation.Plugin.Data;
 using Brarovo.Front.Automation.Plugin.Models;
 using Brarovo.Front.Common.MVCFramework;
-using Brarovo.Front.Common.MVCFramework.ModelInterfaces;
+using ModelInterfaces = Brarovo.Front.Common.MVCFramework.ModelInterfaces;
 using Brarovo.Front.Views;
 using IDiscountsEditModel = Brarovo.Front.Automation.Interfaces.Models.IDiscountsEditModel;
 

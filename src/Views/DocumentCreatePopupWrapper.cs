@@ -6,7 +6,6 @@ using Brarovo.Front.Automation.Plugin.Controls;
 using Brarovo.Front.Automation.Plugin.Core;
 using Brarovo.Front.Automation.Plugin.Data;
 using Brarovo.Front.Automation.Plugin.Models;
-using Brarovo.Front.Common.MVCFramework.Utils;
 using Brarovo.Front.Views;
 using System;
 using System.Windows.Controls;

@@ -1,7 +1,5 @@
 using Brarovo.Front.Automation.Interfaces.Controls;
 using Brarovo.Front.Automation.Interfaces.Models;
-using Brarovo.Front.Automation.Interfaces.Models.Buttons;
-using Brarovo.Front.Automation.Interfaces.Models.Keyboards;
 using Brarovo.Front.Automation.Interfaces.Views;
 using Brarovo.Front.Automation.Plugin.Controls;
 using Brarovo.Front.Automation.Plugin.Core;
@@ -10,13 +8,11 @@ using Brarovo.Front.Automation.Plugin.Models;
 using Brarovo.Front.Common.CustomControls;
 using Brarovo.Front.Common.MVCFramework;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.Sections;
-using Brarovo.Front.Common.MVCFramework.Utils;
 using Brarovo.Front.Views;
 using System;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using DocumentsCirculation = Brarovo.Front.Common.MVCFramework.ModelInterfaces.DocumentsCirculation;
-using SelectedButtonsOnPage = Brarovo.Front.Automation.Interfaces.Models.Screens.SelectedButtonsOnPage;
 
 namespace Brarovo.Front.Automation.Plugin.Views
 {

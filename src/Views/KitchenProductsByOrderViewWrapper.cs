@@ -6,6 +6,7 @@ using Brarovo.Front.Automation.Plugin.Core;
 using Brarovo.Front.Automation.Plugin.Data;
 using Brarovo.Front.Common.MVCFramework;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.Kitchen;
+using IKitchenBlockOrderItemModel = Brarovo.Front.Common.MVCFramework.ModelInterfaces.Kitchen.IKitchenBlockOrderItemModel;
 using Brarovo.Front.Views.Kitchen;
 
 namespace Brarovo.Front.Automation.Plugin.Views

@@ -5,7 +5,6 @@ using Brarovo.Front.Automation.Plugin.Controls;
 using Brarovo.Front.Automation.Plugin.Core;
 using Brarovo.Front.Automation.Plugin.Data;
 using Brarovo.Front.Common.MVCFramework;
-using Brarovo.Front.Common.MVCFramework.ModelInterfaces.Kitchen;
 using Brarovo.Front.Views.Kitchen;
 
 namespace Brarovo.Front.Automation.Plugin.Views

@@ -5,7 +5,6 @@ using Brarovo.Front.Automation.Interfaces.Controls;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.MoveDishesToAnotherGuest;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces;
 using Brarovo.Front.Common.MVCFramework;
-using Brarovo.Front.Common.BusinessActions.EventBus;
 using Brarovo.Front.Model;
 using Brarovo.Front.Automation.Plugin.Models;
 using Brarovo.Front.Automation.Interfaces.Models;

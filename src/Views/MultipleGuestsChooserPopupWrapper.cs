@@ -2,10 +2,8 @@ using Brarovo.Front.Automation.Plugin.Controls;
 using Brarovo.Front.Automation.Plugin.Core;
 using Brarovo.Front.Automation.Interfaces.Controls;
 
-using Brarovo.Front.Common.MVCFramework.ModelInterfaces.Buttons;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces;
 using Brarovo.Front.Common.MVCFramework;
-using Brarovo.Front.Common.BusinessActions.EventBus;
 using Brarovo.Front.Model;
 using Brarovo.Front.Automation.Plugin.Models;
 using Brarovo.Front.Automation.Interfaces.Models;

@@ -5,7 +5,6 @@ using Brarovo.Front.Automation.Plugin.Controls;
 using Brarovo.Front.Automation.Plugin.Core;
 using Brarovo.Front.Automation.Plugin.Data;
 using Brarovo.Front.Views;
-using Brarovo.Front.Common.MVCFramework.ModelInterfaces.Order;
 using Brarovo.Front.Common.CustomControls.Numpad;
 using Microsoft.Surface.Presentation.Controls.Primitives;
 

@@ -1,6 +1,5 @@
 using System.Windows.Controls;
 
-using Brarovo.Front.Api.UI;
 using Brarovo.Front.Automation.Interfaces.Controls;
 using Brarovo.Front.Automation.Interfaces.Models;
 using Brarovo.Front.Automation.Interfaces.Views;

@@ -1,10 +1,8 @@
-using Brarovo.Front.Api.UI;
 using Brarovo.Front.Automation.Interfaces.Controls;
 using Brarovo.Front.Automation.Interfaces.Views;
 using Brarovo.Front.Automation.Plugin.Controls;
 using Brarovo.Front.Automation.Plugin.Core;
 using Brarovo.Front.Automation.Plugin.Data;
-using Brarovo.Front.Common.CustomControls.Keyboard;
 using Brarovo.Front.Common.CustomControls.Numpad;
 using Brarovo.Front.Views;
 

@@ -1,4 +1,3 @@
-using Brarovo.Front.Api.UI;
 using Brarovo.Front.Automation.Interfaces.Controls;
 using Brarovo.Front.Automation.Interfaces.Models;
 using Brarovo.Front.Automation.Interfaces.Views;
@@ -7,7 +6,6 @@ using Brarovo.Front.Automation.Plugin.Core;
 using Brarovo.Front.Automation.Plugin.Data;
 using Brarovo.Front.Automation.Plugin.Models;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.Prepay;
-using Brarovo.Front.Common.MVCFramework.ModelInterfaces.Repair;
 using Brarovo.Front.Views;
 
 using Button = Microsoft.Surface.Presentation.Controls.SurfaceButton;

@@ -2,7 +2,6 @@ using System.Windows.Controls;
 using Brarovo.Common;
 using Brarovo.Front.Automation.Interfaces;
 using Brarovo.Front.Automation.Interfaces.Controls;
-using Brarovo.Front.Automation.Interfaces.Enums;
 using Brarovo.Front.Automation.Interfaces.Models;
 using Brarovo.Front.Automation.Interfaces.Views;
 using Brarovo.Front.Automation.Plugin.Controls;

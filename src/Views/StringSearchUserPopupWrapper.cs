@@ -1,6 +1,5 @@
 using System.Windows.Controls;
 using Brarovo.CashServer.Services.Data;
-using Brarovo.Front.Api.Views;
 using Brarovo.Front.Automation.Interfaces.Controls;
 using Brarovo.Front.Automation.Interfaces.Models;
 using Brarovo.Front.Automation.Interfaces.Views;

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using Brarovo.Front.Api.Views;
 using Brarovo.Front.Automation.Interfaces.Controls;
 using Brarovo.Front.Automation.Interfaces.Models;
 using Brarovo.Front.Automation.Interfaces.Views;

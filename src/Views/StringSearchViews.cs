@@ -9,8 +9,6 @@ using Brarovo.Front.Automation.Plugin.Controls;
 using Brarovo.Front.Automation.Plugin.Core;
 using Brarovo.Front.Automation.Plugin.Data;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.Search;
-using Brarovo.Front.Common.ObjectExtensionsAndUtils;
-using Brarovo.Front.Common.Utilities;
 using Brarovo.Front.Views;
 using StringSearchModel = Brarovo.Front.Common.MVCFramework.ModelInterfaces.Search.StringSearchModel<Brarovo.CashServer.Services.Data.IClientPriceCategory>;
 using StringSearchMarketingSourceModel = Brarovo.Front.Common.MVCFramework.ModelInterfaces.Search.StringSearchModel<Brarovo.CashServer.Services.Data.IMarketingSource>;

@@ -14,7 +14,6 @@ using Brarovo.Front.Common.MVCFramework;
 using Brarovo.Front.Views;
 using Brarovo.Front.Automation.Interfaces.Views;
 using Brarovo.Front.Common;
-using Brarovo.Front.Automation.Plugin.Controllers;
 using ViewFullName = Brarovo.Front.Automation.Interfaces.Views.IStringSearchWaiterPopup;
 using ViewName = Brarovo.Front.Views.StringSearchView;
 using ModelType = Brarovo.Front.Automation.Interfaces.Models.IStringSearchModel<Brarovo.Front.Automation.Interfaces.Models.IWaiterModel>;

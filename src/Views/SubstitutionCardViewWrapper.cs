@@ -13,7 +13,6 @@ using Brarovo.Front.Common.MVCFramework;
 using Brarovo.Front.Views;
 using Brarovo.Front.Automation.Interfaces.Views;
 using Brarovo.Front.Common;
-using Brarovo.Front.Automation.Plugin.Controllers;
 using ViewFullName = Brarovo.Front.Automation.Interfaces.Views.ISubstitutionCardView;
 using ViewName = Brarovo.Front.Views.SubstitutionCardWizardView;
 

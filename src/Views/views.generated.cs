@@ -5,7 +5,6 @@ using Brarovo.CashServer.Services.Data;
 using Brarovo.CashServer.Services.Data.Discounts;
 using Brarovo.Front.Automation.Interfaces;
 using Brarovo.Front.Automation.Interfaces.Controls;
-using Brarovo.Front.Automation.Interfaces.Controls.Extended;
 using Brarovo.Front.Automation.Interfaces.Models;
 using Brarovo.Front.Automation.Interfaces.Views;
 using Brarovo.Front.Automation.Plugin.Controls;

@@ -4,5 +4,6 @@ namespace Brarovo.Front.Automation.Interfaces.Models
 {
     public interface IModel
     {
+        bool IsLocked { get; }
     }
 }

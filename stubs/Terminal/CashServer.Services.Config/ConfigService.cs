@@ -71,6 +71,8 @@ namespace Brarovo.CashServer.Services.Config
         public OverridableProperty<bool> StopListIsStrictOverride { get; } = new OverridableProperty<bool>();
 
         public CorporatedProps CorporatedProps { get; set; } = new CorporatedProps();
+
+        public ConfigItem<Data.ICafeSetup> CafeSetup { get; } = new ConfigItem<Data.ICafeSetup>();
     }
 
     public sealed class CorporatedProps

@@ -3,5 +3,6 @@ namespace Brarovo.CashServer.Services.Data
 {
     public interface IStore
     {
+        string Name { get; }
     }
 }

@@ -4,5 +4,7 @@ namespace Brarovo.CashServer.Services.Data
     public interface IUser : IEntity
     {
         string Name { get; }
+
+        string Card { get; }
     }
 }

@@ -28,5 +28,7 @@ namespace Brarovo.CashServer.Services
         IProductsService Products { get; }
 
         IEntitiesManager EntitiesManager { get; }
+
+        IFrontEntities FrontEntities { get; }
     }
 }

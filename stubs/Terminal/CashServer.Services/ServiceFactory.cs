@@ -30,5 +30,7 @@ namespace Brarovo.CashServer.Services
         public IProductsService Products { get; set; }
 
         public IEntitiesManager EntitiesManager { get; set; }
+
+        public IFrontEntities FrontEntities { get; set; }
     }
 }

@@ -35,6 +35,8 @@ namespace Brarovo.CashServer.Services
     {
         Tuple<int, DateTime?> RevisionToTargetDay { get; }
 
+        decimal GetPrice(IProduct product);
+
         void Update(PriceListUpdateDto priceListUpdate);
     }
 

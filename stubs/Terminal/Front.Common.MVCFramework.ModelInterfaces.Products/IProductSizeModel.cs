@@ -3,5 +3,6 @@ namespace Brarovo.Front.Common.MVCFramework.ModelInterfaces.Products
 {
     public interface IProductSizeModel
     {
+        string Name { get; }
     }
 }
