@@ -59,6 +59,8 @@ namespace Brarovo.Front.Automation.Plugin.Tests
 
         public IEnvironmentInfoModel EnvironmentInfo => null;
 
+        public Brarovo.Front.Common.MVCFramework.ModelInterfaces.Payment.IPaymentScreenModel PaymentScreen => null;
+
         public IAllProductsModel AllProducts => null;
 
         public IAllPriceCategoriesModel AllPriceCategories => null;

@@ -1542,8 +1542,8 @@ namespace Brarovo.Front.Automation.Plugin.Core
 					new Dictionary<Type, Type>
 						{
 							{
-								typeof(Interfaces.Models.IStringSearchModel<Interfaces.Models.ICardDiscountTypeModel>),
-								typeof(StringSearchModelWrapper<Interfaces.Models.ICardDiscountTypeModel, ICardDiscountType>)
+								typeof(Interfaces.Models.IStringSearchModel<Interfaces.Models.ICardTypeModel>),
+								typeof(StringSearchModelWrapper<Interfaces.Models.ICardTypeModel, ICardDiscountType>)
 							}
 						}
 				},
@@ -1552,8 +1552,8 @@ namespace Brarovo.Front.Automation.Plugin.Core
 					new Dictionary<Type, Type>
 						{
 							{
-								typeof(Interfaces.Models.IStringSearchMatchModel<Interfaces.Models.ICardDiscountTypeModel>),
-								typeof(StringSearchModelWrapper<Interfaces.Models.ICardDiscountTypeModel, ICardDiscountType>.StringSearchMatchModelWrapper)
+								typeof(Interfaces.Models.IStringSearchMatchModel<Interfaces.Models.ICardTypeModel>),
+								typeof(StringSearchModelWrapper<Interfaces.Models.ICardTypeModel, ICardDiscountType>.StringSearchMatchModelWrapper)
 							}
 						}
 				},

@@ -81,11 +81,8 @@ namespace Brarovo.Front.Automation.Plugin.Services
                 AutomationPlugin.ThrowIfFatal();
                 if (PaymentPageWrapper == null)
                 {
-                    // Unlike every other model here, no instance is passed in; the wrapper is
-                    // built from null, and the payment screen model is left for GetWrapper to
-                    // resolve.
                     PaymentPageWrapper = WrapperManager.GetWrapper<IPaymentPageModel, Brarovo.Front.Common.MVCFramework.ModelInterfaces.Payment.IPaymentScreenModel>
-                        (null, Session);
+                        (ModelFactory.PaymentScreen, Session);
                 }
                 return PaymentPageWrapper;
             }

@@ -3,6 +3,7 @@ using System;
 using Brarovo.CashServer.Services.Data;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.Deliveries;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.Kitchen;
+using Brarovo.Front.Common.MVCFramework.ModelInterfaces.Payment;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.PriceCategories;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.Products;
 using Brarovo.Front.Common.MVCFramework.ModelInterfaces.ProductStocks;
@@ -29,6 +30,8 @@ namespace Brarovo.Front.Common.MVCFramework.ModelInterfaces
         ICookedProductsModel CookedProducts { get; }
 
         IEnvironmentInfoModel EnvironmentInfo { get; }
+
+        IPaymentScreenModel PaymentScreen { get; }
 
         IAllProductsModel AllProducts { get; }
 
