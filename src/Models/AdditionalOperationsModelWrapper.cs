@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the model of the additional operations screen.
+	/// Враппер для модели экрана дополнительных операций.
 	/// </summary>
 	internal sealed class AdditionalOperationsModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IAdditionalOperationsModel>, IAdditionalOperationsModel
 	{

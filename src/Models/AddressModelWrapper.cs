@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a delivery address.
+	/// Враппер для модели адреса доставки.
 	/// </summary>
 	internal sealed class AddressModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IAddressModel>, IAddressModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the orders of all waiters.
+	/// Враппер для модели заказов всех официантов.
 	/// </summary>
 	internal sealed class AllOrdersModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IAllOrdersModel>, IAllOrdersModel
 	{

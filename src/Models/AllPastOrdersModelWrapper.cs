@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the list of past orders.
+	/// Враппер для модели списка прошлых заказов.
 	/// </summary>
 	internal sealed class AllPastOrdersModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IPastOrdersModel>, IAllPastOrdersModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the orders of one waiter.
+	/// Враппер для модели заказов одного официанта.
 	/// </summary>
 	internal sealed class AllWaiterOrdersModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IAllWaiterOrdersModel>, IAllWaiterOrdersModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the waiters with their orders.
+	/// Враппер для модели официантов с их заказами.
 	/// </summary>
 	internal sealed class AllWaitersModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IAllWaitersModel>, IAllWaitersModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the allergen groups popup.
+	/// Враппер для модели окна групп аллергенов.
 	/// </summary>
 	internal sealed class AllergenGroupsModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IAllergenGroupsModel>, IAllergenGroupsModel
 	{

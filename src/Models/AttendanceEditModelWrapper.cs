@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the editing of an attendance.
+	/// Враппер для модели редактирования явки.
 	/// </summary>
 	internal sealed class AttendanceEditModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.TimeManagement.IAttendanceEditModel>, IAttendanceEditModel
 	{

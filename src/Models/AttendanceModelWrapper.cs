@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of an attendance of an employee.
+	/// Враппер для модели явки сотрудника.
 	/// </summary>
 	internal sealed class AttendanceModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.TimeManagement.IAttendanceModel>, IAttendanceModel
 	{

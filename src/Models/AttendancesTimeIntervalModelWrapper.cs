@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the time interval of attendances.
+	/// Враппер для модели интервала времени явок.
 	/// </summary>
 	internal sealed class AttendancesTimeIntervalModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.TimeManagement.IAttendancesTimeIntervalModel>, IAttendancesTimeIntervalModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a product container (packing) of the barcode editor.
+	/// Враппер для модели фасовки продукта в редакторе штрихкодов.
 	/// </summary>
 	internal sealed class BarcodeContainerModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.BarcodeContainer>, IBarcodeContainerModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the barcode editor.
+	/// Враппер для модели редактора штрихкодов.
 	/// </summary>
 	internal sealed class BarcodeEditModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IBarcodeModel>, IBarcodeEditModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a wallet of a Braratro Card 5.1 user.
+	/// Враппер для модели кошелька пользователя Braratro Card 5.1.
 	/// </summary>
 	internal sealed class BraratroCard51UserWalletModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.BraratroCard51.IBraratroCard51UserWalletModel>, IBraratroCard51UserWalletModel
 	{

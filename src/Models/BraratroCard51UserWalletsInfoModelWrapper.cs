@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the wallets of a Braratro Card 5.1 user.
+	/// Враппер для модели кошельков пользователя Braratro Card 5.1.
 	/// </summary>
 	internal sealed class BraratroCard51UserWalletsInfoModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.BraratroCard51.IBraratroCard51UserWalletsInfoModel>, IBraratroCard51UserWalletsInfoModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a button item of a chooser.
+	/// Враппер для модели кнопки выбора.
 	/// </summary>
 	internal sealed class ButtonItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Buttons.IButtonItemModel>, IButtonItemModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a discount card type.
+	/// Враппер для модели типа дисконтной карты.
 	/// </summary>
 	internal sealed class CardDiscountTypeModelWrapper : ModelWrapper<CashServer.Services.Data.ICardDiscountType>, ICardDiscountTypeModel
 	{

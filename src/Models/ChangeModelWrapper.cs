@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the change screen.
+	/// Враппер для модели экрана сдачи.
 	/// </summary>
 	internal sealed class ChangeModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IChangeModel>, IChangeModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the choice of a delivery cancel cause.
+	/// Враппер для модели выбора причины отмены доставки.
 	/// </summary>
 	internal sealed class ChooseCancelCauseTypeModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.ICancelCauseChooseModel>, IChooseCancelCauseTypeModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the choice of a removal type.
+	/// Враппер для модели выбора типа удаления.
 	/// </summary>
 	internal sealed class ChooseRemovalTypeModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IRemovalTypeChooseModel>, IChooseRemovalTypeModel
 	{

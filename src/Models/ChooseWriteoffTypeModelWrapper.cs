@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the choice of a writeoff type.
+	/// Враппер для модели выбора типа списания.
 	/// </summary>
 	internal sealed class ChooseWriteoffTypeModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IWriteoffTypeChooseModel>, IChooseWriteoffTypeModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a chooser of button items.
+	/// Враппер для модели выбора из кнопок.
 	/// </summary>
 	internal sealed class ChooserModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Buttons.IChooserModel>, IChooserModel
 	{

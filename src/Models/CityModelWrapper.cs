@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a city.
+	/// Враппер для модели города.
 	/// </summary>
 	internal sealed class CityModelWrapper : ModelWrapper<CashServer.Services.Data.ICity>, ICityModel
 	{

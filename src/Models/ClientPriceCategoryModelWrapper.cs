@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a client price category.
+	/// Враппер для модели ценовой категории клиента.
 	/// </summary>
 	internal sealed class ClientPriceCategoryModelWrapper : ModelWrapper<CashServer.Services.Data.IClientPriceCategory>, IClientPriceCategoryModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the closing of the cafe session.
+	/// Враппер для модели закрытия кассовой смены.
 	/// </summary>
 	internal sealed class CloseCafeSessionModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.CafeSession.ICloseCafeSessionModel>, ICloseCafeSessionModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a guest item of a closed order.
+	/// Враппер для модели гостя закрытого заказа.
 	/// </summary>
 	internal sealed class ClosedOrderGuestModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IClosedOrderItemGuestModel>, IClosedOrderGuestModel
 	{

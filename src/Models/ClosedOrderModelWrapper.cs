@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a closed order.
+	/// Враппер для модели закрытого заказа.
 	/// </summary>
 	internal sealed class ClosedOrderModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IClosedOrderInfoModel>, IClosedOrderModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a modifier item of a closed order.
+	/// Враппер для модели модификатора закрытого заказа.
 	/// </summary>
 	internal sealed class ClosedOrderModifierModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IClosedOrderItemModifierModel>, IClosedOrderModifierModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the details screen of a closed order.
+	/// Враппер для модели экрана подробностей закрытого заказа.
 	/// </summary>
 	internal sealed class ClosedOrderNavModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IClosedOrderDetailsViewModel>, IClosedOrderNavModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a product comment item of a closed order.
+	/// Враппер для модели комментария к продукту закрытого заказа.
 	/// </summary>
 	internal sealed class ClosedOrderProductCommentModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IClosedOrderProductCommentItemModel>, IClosedOrderProductCommentModel
 	{

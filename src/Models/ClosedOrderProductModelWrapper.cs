@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a root (product) item of a closed order.
+	/// Враппер для модели продукта закрытого заказа.
 	/// </summary>
 	internal sealed class ClosedOrderProductModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IClosedOrderItemRootModel>, IClosedOrderProductModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the editing of a compound order item.
+	/// Враппер для модели редактирования составного блюда заказа.
 	/// </summary>
 	internal sealed class CompoundOrderItemEditModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.CompoundOrderItems.ICompoundOrderItemEditModel>, ICompoundOrderItemEditModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a configurable payment type.
+	/// Враппер для модели настраиваемого типа оплаты.
 	/// </summary>
 	internal sealed class ConfigurablePaymentTypeModelWrapper : ModelWrapper<CashServer.Services.Data.IConfigurablePaymentType>, IConfigurablePaymentTypeModel
 	{

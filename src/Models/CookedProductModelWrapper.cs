@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a cooked product.
+	/// Враппер для модели приготовленного продукта.
 	/// </summary>
 	internal sealed class CookedProductModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.ICookedProductModel>, ICookedProductModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the list of cooked products.
+	/// Враппер для модели списка приготовленных продуктов.
 	/// </summary>
 	internal sealed class CookedProductsModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.ICookedProductsModel>, ICookedProductsModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the deliveries waiting for a courier.
+	/// Враппер для модели доставок, ожидающих курьера.
 	/// </summary>
 	internal sealed class CourierDeliveriesModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Deliveries.IWaitingForCourierDeliveriesListModel>, ICourierDeliveriesModel
 	{

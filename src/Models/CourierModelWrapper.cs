@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a courier.
+	/// Враппер для модели курьера.
 	/// </summary>
 	internal sealed class CourierModelWrapper : ModelWrapper<CashServer.Services.Data.ICourier>, ICourierModel
 	{

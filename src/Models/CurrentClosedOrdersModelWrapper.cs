@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the current closed orders.
+	/// Враппер для модели текущих закрытых заказов.
 	/// </summary>
 	internal sealed class CurrentClosedOrdersModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.CurrentOrders.ICurrentClosedOrdersModel>, ICurrentClosedOrdersModel
 	{

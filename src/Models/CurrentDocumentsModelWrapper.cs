@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the current documents.
+	/// Враппер для модели текущих документов.
 	/// </summary>
 	internal sealed class CurrentDocumentsModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.CurrentOrders.ICurrentDocumentsModel>, ICurrentDocumentsModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the current open orders.
+	/// Враппер для модели текущих открытых заказов.
 	/// </summary>
 	internal sealed class CurrentOpenOrdersModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.CurrentOrders.ICurrentOpenOrdersModel>, ICurrentOpenOrdersModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a discount card of a customer.
+	/// Враппер для модели дисконтной карты клиента.
 	/// </summary>
 	internal sealed class CustomerDiscountCardModelWrapper : ModelWrapper<CashServer.Services.Data.Discounts.CustomerDiscountCard>, ICustomerDiscountCardModel
 	{

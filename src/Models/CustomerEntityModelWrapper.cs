@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a customer entity.
+	/// Враппер для модели сущности клиента.
 	/// </summary>
 	internal sealed class CustomerEntityModelWrapper : ModelWrapper<CashServer.Services.Data.ICustomerEntity>, ICustomerEntityModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a customer.
+	/// Враппер для модели клиента.
 	/// </summary>
 	internal sealed class CustomerInfoModelWrapper : ModelWrapper<CashServer.Services.Data.ICustomer>, ICustomerInfoModel
 	{

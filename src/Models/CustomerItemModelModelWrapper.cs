@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a customer item of the discounts popup.
+	/// Враппер для модели клиента в окне скидок.
 	/// </summary>
 	internal sealed class CustomerItemModelModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Discount.IDiscountItemModelBase>, ICustomerItemModelModel
 	{

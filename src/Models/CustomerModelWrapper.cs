@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a customer of a delivery.
+	/// Враппер для модели клиента доставки.
 	/// </summary>
 	internal sealed class CustomerModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.ICustomerModel>, ICustomerModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of the editing of a date and time.
+	/// Враппер для модели редактирования даты и времени.
 	/// </summary>
 	internal sealed class DateTimeEditModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IDateTimeEditModel>, IDateTimeEditModel
 	{

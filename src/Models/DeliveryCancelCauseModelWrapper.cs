@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a cancel cause of a delivery.
+	/// Враппер для модели причины отмены доставки.
 	/// </summary>
 	internal sealed class DeliveryCancelCauseModelWrapper : ModelWrapper<CashServer.Services.Data.IDeliveryCancelCause>, IDeliveryCancelCauseModel
 	{

@@ -4,7 +4,7 @@ using Brarovo.Front.Automation.Plugin.Data;
 namespace Brarovo.Front.Automation.Plugin.Models
 {
 	/// <summary>
-	/// Wrapper of a delivery with a closed order.
+	/// Враппер для модели доставки с закрытым заказом.
 	/// </summary>
 	internal sealed class DeliveryOrderClosedModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Deliveries.IDeliveryWithClosedOrder>, IDeliveryOrderClosedModel
 	{
