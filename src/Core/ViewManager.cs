@@ -44,9 +44,14 @@ namespace Brarovo.Front.Automation.Plugin.Core
 			var shown = WaitHelper.WaitForState(
 				() =>
 				{
-					view = GetCurrentView();
-					wrapper = WrapperManager.GetWrapper(view, typeof(TView), Session) as TView;
-					return wrapper != null;
+					var current = GetCurrentView();
+					var found = WrapperManager.GetWrapper(current, typeof(TView), Session) as TView;
+					if (found == null)
+						return false;
+					// Polls may overlap, so only a found view is kept.
+					view = current;
+					wrapper = found;
+					return true;
 				},
 				TimeSpan.FromMilliseconds(SettingService.MaxViewChangeWait),
 				TimeSpan.FromMilliseconds(SettingService.LocalCheckDelay));
