@@ -13,11 +13,9 @@ namespace Brarovo.Front.Controllers.Core
 
     public sealed class MainViewManager
     {
-        private readonly List<View> popups = new List<View>();
+        public View CurrentScreen { get; set; }
 
-        public View CurrentScreen { get; private set; }
-
-        public IReadOnlyList<View> Popups => popups;
+        public List<View> Popups { get; } = new List<View>();
 
         public event EventHandler<ScreenChangedEventArgs> ScreenChanged;
 
@@ -28,47 +26,13 @@ namespace Brarovo.Front.Controllers.Core
         public event EventHandler ProgressbarShown;
 
         public event EventHandler ProgressbarClosed;
-
-        public void ShowScreen(View screen)
-        {
-            CurrentScreen = screen;
-            ScreenChanged?.Invoke(this, new ScreenChangedEventArgs(screen));
-        }
-
-        public void ShowPopup(View popup)
-        {
-            popups.Add(popup);
-            PopupShown?.Invoke(this, new PopupChangedEventArgs(popup));
-        }
-
-        public void ClosePopup(View popup)
-        {
-            if (popups.Remove(popup))
-                PopupClosed?.Invoke(this, new PopupChangedEventArgs(popup));
-        }
-
-        public void ShowProgressbar()
-        {
-            ProgressbarShown?.Invoke(this, EventArgs.Empty);
-        }
-
-        public void CloseProgressbar()
-        {
-            ProgressbarClosed?.Invoke(this, EventArgs.Empty);
-        }
     }
 
     public sealed class ScreenChangedEventArgs : EventArgs
     {
-        public ScreenChangedEventArgs(View screen) { Screen = screen; }
-
-        public View Screen { get; }
     }
 
     public sealed class PopupChangedEventArgs : EventArgs
     {
-        public PopupChangedEventArgs(View popup) { Popup = popup; }
-
-        public View Popup { get; }
     }
 }
