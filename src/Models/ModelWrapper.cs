@@ -36,15 +36,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 			AutomationPlugin.ThrowIfFatal();
 			return UiDispatcher.Execute(func);
 		}
-
-		/// <summary>
-		/// Runs an action on the model on the UI thread, after the fail-fast check of the plugin.
-		/// </summary>
-		protected void Invoke(Action action)
-		{
-			AutomationPlugin.ThrowIfFatal();
-			UiDispatcher.Execute(action);
-		}
 	}
 
 	/// <summary>
