@@ -159,7 +159,7 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 		/// </summary>
 		/// <param name="control">Контрол.</param>
 		/// <returns>Возвращает <see langword="true" />, если контрол доступен, иначе <see langword="false" />.</returns>
-		private static bool CheckControlIsActive(FrameworkElement control)
+		internal static bool CheckControlIsActive(FrameworkElement control)
 		{
 			var currentViewInPath = false;
 			// The control itself must be enabled and visible, not only its ancestors.

@@ -7,6 +7,7 @@ using System.Windows.Input;
 using Brarovo.Framework.Common;
 using Brarovo.Framework.Common.Helpers;
 using Brarovo.Front.Automation.Interfaces.Exceptions;
+using Brarovo.Front.Automation.Plugin.Controls;
 using Brarovo.Front.Automation.Plugin.Core;
 
 namespace Brarovo.Front.Automation.Plugin.Extensions
@@ -79,11 +80,11 @@ namespace Brarovo.Front.Automation.Plugin.Extensions
 		}
 
 		/// <summary>
-		/// Waits, off the UI thread, until the control is enabled and visible.
+		/// Waits, off the UI thread, until the control is active as the control wrappers define it.
 		/// </summary>
 		public static bool EnsureControlActive(this FrameworkElement control, TimeSpan timeout, TimeSpan interval)
 		{
-			return WaitHelper.WaitForState(c => UiDispatcher.Execute(() => c.IsEnabled && c.IsVisible), control, timeout, interval);
+			return WaitHelper.WaitForState(c => UiDispatcher.Execute(() => UiElementWrapper<FrameworkElement>.CheckControlIsActive(c)), control, timeout, interval);
 		}
 	}
 }
