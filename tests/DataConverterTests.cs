@@ -33,7 +33,7 @@ namespace Brarovo.Front.Automation.Plugin.Tests
             }
         }
 
-        private static IEnumerable<object> Values(Type type)
+        internal static IEnumerable<object> Values(Type type)
         {
             return type.IsEnum
                 ? Enum.GetValues(type).Cast<object>()

@@ -54,9 +54,7 @@ namespace Brarovo.Front.Automation.Plugin.Tests
                 return index == 1;
             if (type == typeof(TimeSpan))
                 return TimeSpan.FromMinutes(index + 1);
-            var values = type.IsEnum
-                ? Enum.GetValues(type).Cast<object>().ToArray()
-                : type.GetFields().Where(f => f.IsStatic && f.FieldType == type).Select(f => f.GetValue(null)).ToArray();
+            var values = DataConverterTests.Values(type);
             return index == 0 ? values.First() : values.Last();
         }
 
