@@ -1,5 +1,6 @@
 // The terminal's part, and no more: loads the automation plugin, calls its lifecycle with the
-// terminal stand-in's service provider, keeps the service published until Enter, then disposes it.
+// terminal stand-in's service provider inside a WPF application, keeps the service published until
+// Enter, then disposes it.
 using System;
 using Brarovo.CashServer.Plugins;
 using Brarovo.Front.Api.V7;
@@ -10,6 +11,7 @@ namespace Brarovo.Front.Automation.Example
 {
     internal static class Program
     {
+        [STAThread]
         private static void Main()
         {
             BasicConfigurator.Configure();
@@ -21,10 +23,17 @@ namespace Brarovo.Front.Automation.Example
             {
                 plugin.InitContext(new PluginEnvironment());
                 plugin.AfterServerStarted();
+                CreateApplication();
                 plugin.AfterModelsCreated(services);
                 Console.WriteLine("Automation service published; press Enter to stop.");
                 Console.ReadLine();
             }
+        }
+
+        // Apart from Main, so that Main compiles where PresentationFramework cannot be loaded.
+        private static void CreateApplication()
+        {
+            new System.Windows.Application();
         }
     }
 }

@@ -9,8 +9,10 @@ using Brarovo.CashServer.Services;
 using Brarovo.Framework.Common;
 using Brarovo.Front.Api;
 using Brarovo.Front.Api.V7;
+using Brarovo.Front.Automation.Interfaces.Data;
 using Brarovo.Front.Automation.Plugin.Attributes;
 using Brarovo.Front.Automation.Plugin.Core;
+using Brarovo.Front.Automation.Plugin.Extensions;
 using Brarovo.Front.Common;
 using Brarovo.Front.Common.Utils;
 
@@ -148,6 +150,8 @@ namespace Brarovo.Front.Automation.Plugin
                          .AppendLine(ActionLog.Instance.GetLogStrings().Join(Environment.NewLine));
 
             UnhandledException.Add(builder.ToString());
+            // The running service hands the text on to the subscribers of its UnhandledException event.
+            (AutomationService.Instance?.EventsService.UnhandledException as ICallback<string>)?.RaiseSafeAsync(exception);
             // The message names the type of the string argument, so it always reads as String.
             ServiceFactory.Instance.Messages.AddErrorMessage(exception.GetType().Name + " caught by AutomationPlugin", "AutomationPlugin");
         }

@@ -29,6 +29,14 @@ namespace Brarovo.Front.Automation.Plugin.Tests
 
         private sealed class OpenedOrderCloseInfo : Host.CafeSession.IOrderOpenedCloseInfoModel { }
 
+        private sealed class DiscountItem : Host.Discount.IDiscountItemModel { }
+
+        private sealed class PriceCategoryItem : Host.Discount.IPriceCategoryItemModel { }
+
+        private sealed class CustomerItem : Host.Discount.ICustomerItemModel { }
+
+        private sealed class CourierSearch : Host.Search.IStringSearchModel<CashServer.Services.Data.ICourier, Host.Search.CourierSearchModel> { }
+
         [Fact]
         public void WrapsADirectlyMappedModel()
         {
@@ -48,6 +56,26 @@ namespace Brarovo.Front.Automation.Plugin.Tests
             Assert.IsType<OrderOpenedCloseInfoModelWrapper>(wrapper);
             Assert.Throws<InvalidOperationException>(() =>
                 Mapper.TryGetWrapper<Contract.IOrderBaseCloseInfoModel, object>(new object(), session, out _));
+        }
+
+        [Fact]
+        public void EveryDiscountsPopupRowResolvesToAWrapperOverTheRowsBase()
+        {
+            // The discounts popup selects a row through ModelWrapper<IDiscountItemModelBase>.
+            foreach (var row in new Host.Discount.IDiscountItemModelBase[] { new DiscountItem(), new PriceCategoryItem(), new CustomerItem() })
+            {
+                Assert.True(Mapper.TryGetWrapper<Contract.IDiscountItemModelBase, Host.Discount.IDiscountItemModelBase>(row, session, out var wrapper));
+                Assert.Same(row, Assert.IsAssignableFrom<ModelWrapper<Host.Discount.IDiscountItemModelBase>>(wrapper).Model);
+            }
+        }
+
+        [Fact]
+        public void WrapsTheCourierSearchPopupsModel()
+        {
+            var model = new CourierSearch();
+
+            Assert.True(Mapper.TryGetWrapper<Contract.IStringSearchCourierModel, Host.Search.IStringSearchModel<CashServer.Services.Data.ICourier, Host.Search.CourierSearchModel>>(model, session, out var wrapper));
+            Assert.Same(model, ((ModelWrapper)wrapper).ModelUntyped);
         }
 
         [Fact]

@@ -23,10 +23,15 @@ namespace Brarovo.Front.Automation.Plugin.Tests
         }
 
         [Fact]
-        public void ZeroIntervalChecksOnceAndIgnoresTheTimeout()
+        public void ZeroIntervalOrZeroTimeoutChecksOnce()
         {
             var calls = 0;
             Assert.False(WaitHelper.WaitForState(() => ++calls > 1, TimeSpan.FromSeconds(10), TimeSpan.Zero));
+            Assert.Equal(1, calls);
+
+            // The default active-control check: no wait, polling every 0.25 s.
+            calls = 0;
+            Assert.True(WaitHelper.WaitForState(() => ++calls > 0, TimeSpan.Zero, TimeSpan.FromSeconds(0.25)));
             Assert.Equal(1, calls);
         }
 

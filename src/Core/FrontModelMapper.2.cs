@@ -1039,6 +1039,13 @@ namespace Brarovo.Front.Automation.Plugin.Core
 					}
 				},
 				{
+					typeof (IStringSearchModel<ICourier, CourierSearchModel>),
+					new Dictionary<Type, Type>
+					{
+						{typeof (Interfaces.Models.IStringSearchCourierModel), typeof (StringSearchCourierModelWrapper)}
+					}
+				},
+				{
 					typeof (IChooserModel),
 					new Dictionary<Type, Type>
 					{

@@ -28,12 +28,12 @@ namespace Brarovo.Front.Automation.Plugin.Core
             #region Public Methods
 
             /// <summary>
-            /// A zero interval disables polling: the condition is checked once, synchronously, and
-            /// the timeout is ignored.
+            /// A zero interval or a zero timeout disables polling: the condition is checked once,
+            /// synchronously.
             /// </summary>
             public bool Wait(TimeSpan timeout, TimeSpan interval)
             {
-                if (interval == TimeSpan.Zero)
+                if (interval == TimeSpan.Zero || timeout == TimeSpan.Zero)
                 {
                     return CheckState();
                 }

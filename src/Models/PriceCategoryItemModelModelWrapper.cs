@@ -6,7 +6,7 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// <summary>
 	/// Враппер для модели назначенной ценовой категории.
 	/// </summary>
-	internal sealed class PriceCategoryItemModelModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Discount.IPriceCategoryItemModel>, IPriceCategoryItemModelModel
+	internal sealed class PriceCategoryItemModelModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Discount.IDiscountItemModelBase>, IPriceCategoryItemModelModel
 	{
 		/// <summary>
 		/// Конструктор. Создаёт оболочку вокруг модели.
