@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OpenCafeSessionModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.CafeSession.IOpenCafeSessionWizardModel>, IOpenCafeSessionModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OpenCafeSessionModelWrapper(Common.MVCFramework.ModelInterfaces.CafeSession.IOpenCafeSessionWizardModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderAvailableGroupModifierModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IAvailableGroupModifierModel>, IOrderAvailableGroupModifierModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderAvailableGroupModifierModelWrapper(Common.MVCFramework.ModelInterfaces.IAvailableGroupModifierModel model, TestSession session)
 			: base(model, session)
 		{

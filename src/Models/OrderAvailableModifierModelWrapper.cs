@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderAvailableModifierModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IAvailableSimpleModifierModel>, IOrderAvailableModifierModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderAvailableModifierModelWrapper(Common.MVCFramework.ModelInterfaces.IAvailableSimpleModifierModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderCommentItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemProductCommentModel>, IOrderCommentItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderCommentItemModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemProductCommentModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderComponentModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemComponentModel>, IOrderComponentModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderComponentModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemComponentModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderComponentModifierModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemComponentModifierModel>, IOrderComponentModifierModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderComponentModifierModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemComponentModifierModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderComponentModifierZeroAmountModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemZeroAmountComponentModifierModel>, IOrderComponentModifierZeroAmountModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderComponentModifierZeroAmountModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemZeroAmountComponentModifierModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderCompoundCommentItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemCompoundCommentModel>, IOrderCompoundCommentItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderCompoundCommentItemModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemCompoundCommentModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderCompoundModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemCompoundModel>, IOrderCompoundModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderCompoundModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemCompoundModel model, TestSession session)
 			: base(model, session)
 		{

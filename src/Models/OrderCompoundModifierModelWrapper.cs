@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderCompoundModifierModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemCompoundModifierModel>, IOrderCompoundModifierModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderCompoundModifierModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemCompoundModifierModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderCompoundModifierZeroAmountModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemZeroAmountCompoundModifierModel>, IOrderCompoundModifierZeroAmountModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderCompoundModifierZeroAmountModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemZeroAmountCompoundModifierModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderEditModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderEditViewModel>, IOrderEditModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderEditModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderEditViewModel model, TestSession session)
 			: base(model, session)
 		{

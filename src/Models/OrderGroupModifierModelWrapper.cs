@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderGroupModifierModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemGroupModifierModel>, IOrderGroupModifierModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderGroupModifierModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemGroupModifierModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderGroupModifierPartModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemChildModifierModel>, IOrderGroupModifierPartModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderGroupModifierPartModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemChildModifierModel model, TestSession session)
 			: base(model, session)
 		{

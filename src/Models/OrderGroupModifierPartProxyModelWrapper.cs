@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderGroupModifierPartProxyModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemChildModifierProxy>, IOrderGroupModifierPartProxyModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderGroupModifierPartProxyModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemChildModifierProxy model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderGroupModifierPartZeroAmountModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemZeroAmountModifierModel>, IOrderGroupModifierPartZeroAmountModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderGroupModifierPartZeroAmountModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemZeroAmountModifierModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderGroupModifierProxyModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemGroupModifierProxy>, IOrderGroupModifierProxyModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderGroupModifierProxyModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemGroupModifierProxy model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderInfoItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Orders.IOrderInfoItem>, IOrderInfoItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderInfoItemModelWrapper(Common.MVCFramework.ModelInterfaces.Orders.IOrderInfoItem model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderMixItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemMixModel>, IOrderMixItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderMixItemModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemMixModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderModel>, IOrderModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderModifierModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemModifierModel>, IOrderModifierModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderModifierModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemModifierModel model, TestSession session)
 			: base(model, session)
 		{

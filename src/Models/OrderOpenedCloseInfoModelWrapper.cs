@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderOpenedCloseInfoModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.CafeSession.IOrderOpenedCloseInfoModel>, IOrderOpenedCloseInfoModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderOpenedCloseInfoModelWrapper(Common.MVCFramework.ModelInterfaces.CafeSession.IOrderOpenedCloseInfoModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderProductModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemProductModel>, IOrderProductModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderProductModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemProductModel model, TestSession session)
 			: base(model, session)
 		{

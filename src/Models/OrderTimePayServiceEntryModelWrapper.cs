@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderTimePayServiceEntryModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemTimePayServiceEntryModel>, IOrderTimePayServiceEntryModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderTimePayServiceEntryModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemTimePayServiceEntryModel model, TestSession session)
 			: base(model, session)
 		{

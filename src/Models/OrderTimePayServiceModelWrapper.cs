@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class OrderTimePayServiceModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IOrderItemTimePayServiceModel>, IOrderTimePayServiceModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public OrderTimePayServiceModelWrapper(Common.MVCFramework.ModelInterfaces.IOrderItemTimePayServiceModel model, TestSession session)
 			: base(model, session)
 		{

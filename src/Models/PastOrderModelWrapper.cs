@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class PastOrderModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IPastOrderModel>, IPastOrderModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public PastOrderModelWrapper(Common.MVCFramework.ModelInterfaces.IPastOrderModel model, TestSession session)
 			: base(model, session)
 		{

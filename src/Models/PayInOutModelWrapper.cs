@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class PayInOutModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IPayInOutModel>, IPayInOutModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public PayInOutModelWrapper(Common.MVCFramework.ModelInterfaces.IPayInOutModel model, TestSession session)
 			: base(model, session)
 		{

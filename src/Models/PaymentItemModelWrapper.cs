@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class PaymentItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Payment.IPaymentItem>, IPaymentItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public PaymentItemModelWrapper(Common.MVCFramework.ModelInterfaces.Payment.IPaymentItem model, TestSession session)
 			: base(model, session)
 		{

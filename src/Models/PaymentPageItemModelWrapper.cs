@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class PaymentPageItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Payment.IPaymentItemBaseModel>, IPaymentPageItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public PaymentPageItemModelWrapper(Common.MVCFramework.ModelInterfaces.Payment.IPaymentItemBaseModel model, TestSession session)
 			: base(model, session)
 		{

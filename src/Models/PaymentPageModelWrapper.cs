@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class PaymentPageModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Payment.IPaymentScreenModel>, IPaymentPageModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public PaymentPageModelWrapper(Common.MVCFramework.ModelInterfaces.Payment.IPaymentScreenModel model, TestSession session)
 			: base(model, session)
 		{

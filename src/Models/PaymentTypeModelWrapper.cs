@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class PaymentTypeModelWrapper : ModelWrapper<CashServer.Services.Data.IPaymentType>, IPaymentTypeModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public PaymentTypeModelWrapper(CashServer.Services.Data.IPaymentType model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class PersonalSessionCloseInfoModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.CafeSession.IPersonalSessionCloseInfoModel>, IPersonalSessionCloseInfoModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public PersonalSessionCloseInfoModelWrapper(Common.MVCFramework.ModelInterfaces.CafeSession.IPersonalSessionCloseInfoModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class PreliminaryPaymentItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Payment.IPaymentItem>, IPreliminaryPaymentItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public PreliminaryPaymentItemModelWrapper(Common.MVCFramework.ModelInterfaces.Payment.IPaymentItem model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class PreliminaryPaymentsModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Prepay.IPreliminaryPaymentModel>, IPreliminaryPaymentsModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public PreliminaryPaymentsModelWrapper(Common.MVCFramework.ModelInterfaces.Prepay.IPreliminaryPaymentModel model, TestSession session)
 			: base(model, session)
 		{

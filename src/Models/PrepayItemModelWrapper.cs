@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class PrepayItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Prepay.IPrepayItemModel>, IPrepayItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public PrepayItemModelWrapper(Common.MVCFramework.ModelInterfaces.Prepay.IPrepayItemModel model, TestSession session)
 			: base(model, session)
 		{

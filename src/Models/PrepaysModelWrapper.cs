@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class PrepaysModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Prepay.IPrepayModel>, IPrepaysModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public PrepaysModelWrapper(Common.MVCFramework.ModelInterfaces.Prepay.IPrepayModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class PriceCategoryItemModelModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Discount.IDiscountItemModelBase>, IPriceCategoryItemModelModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public PriceCategoryItemModelModelWrapper(Common.MVCFramework.ModelInterfaces.Discount.IPriceCategoryItemModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class PriceCategoryItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Discount.IPriceCategoryItemModel>, IPriceCategoryItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public PriceCategoryItemModelWrapper(Common.MVCFramework.ModelInterfaces.Discount.IPriceCategoryItemModel model, TestSession session)
 			: base(model, session)
 		{

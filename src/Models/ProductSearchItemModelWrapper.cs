@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class ProductSearchItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IProductItemSearchModel>, IProductSearchItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public ProductSearchItemModelWrapper(Common.MVCFramework.ModelInterfaces.IProductItemSearchModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class ProductSearchModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IProductSearchModel>, IProductSearchModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public ProductSearchModelWrapper(Common.MVCFramework.ModelInterfaces.IProductSearchModel model, TestSession session)
 			: base(model, session)
 		{

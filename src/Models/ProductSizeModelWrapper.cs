@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class ProductSizeModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Products.IProductSizeModel>, IProductSizeModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public ProductSizeModelWrapper(Common.MVCFramework.ModelInterfaces.Products.IProductSizeModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class ProductStockActionModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.ProductStocks.IProductStockActionsModel>, IProductStockActionModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public ProductStockActionModelWrapper(Common.MVCFramework.ModelInterfaces.ProductStocks.IProductStockActionsModel model, TestSession session)
 			: base(model, session)
 		{

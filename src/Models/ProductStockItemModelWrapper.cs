@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class ProductStockItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.ProductStocks.IProductStockModel>, IProductStockItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public ProductStockItemModelWrapper(Common.MVCFramework.ModelInterfaces.ProductStocks.IProductStockModel model, TestSession session)
 			: base(model, session)
 		{

@@ -9,11 +9,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class ProductWrapper : ModelWrapper<CashServer.Services.Data.IProduct>, IProductModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public ProductWrapper(CashServer.Services.Data.IProduct model, TestSession session)
 			: base(model, session)
 		{

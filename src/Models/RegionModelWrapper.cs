@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class RegionModelWrapper : ModelWrapper<CashServer.Services.Data.IRegion>, IRegionModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public RegionModelWrapper(CashServer.Services.Data.IRegion model, TestSession session)
 			: base(model, session)
 		{

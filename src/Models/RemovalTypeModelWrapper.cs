@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class RemovalTypeModelWrapper : ModelWrapper<CashServer.Services.Data.IRemovalType>, IRemovalTypeModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public RemovalTypeModelWrapper(CashServer.Services.Data.IRemovalType model, TestSession session)
 			: base(model, session)
 		{

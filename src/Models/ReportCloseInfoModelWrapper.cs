@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class ReportCloseInfoModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.CafeSession.IReportCloseInfoModel>, IReportCloseInfoModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public ReportCloseInfoModelWrapper(Common.MVCFramework.ModelInterfaces.CafeSession.IReportCloseInfoModel model, TestSession session)
 			: base(model, session)
 		{

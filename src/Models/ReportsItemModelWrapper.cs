@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class ReportsItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IReportsItemReportModel>, IReportsItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public ReportsItemModelWrapper(Common.MVCFramework.ModelInterfaces.IReportsItemReportModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class ReportsModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IReportsModel>, IReportsModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public ReportsModelWrapper(Common.MVCFramework.ModelInterfaces.IReportsModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class ReserveModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Reserves.IReserveModel>, IReserveModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public ReserveModelWrapper(Common.MVCFramework.ModelInterfaces.Reserves.IReserveModel model, TestSession session)
 			: base(model, session)
 		{

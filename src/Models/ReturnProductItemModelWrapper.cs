@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class ReturnProductItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IReturnProductItem>, IReturnProductItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public ReturnProductItemModelWrapper(Common.MVCFramework.ModelInterfaces.IReturnProductItem model, TestSession session)
 			: base(model, session)
 		{

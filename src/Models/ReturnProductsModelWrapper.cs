@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class ReturnProductsModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IReturnProductsModel>, IReturnProductsModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public ReturnProductsModelWrapper(Common.MVCFramework.ModelInterfaces.IReturnProductsModel model, TestSession session)
 			: base(model, session)
 		{

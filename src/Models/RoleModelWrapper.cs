@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class RoleModelWrapper : ModelWrapper<CashServer.Services.Data.IRole>, IRoleModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public RoleModelWrapper(CashServer.Services.Data.IRole model, TestSession session)
 			: base(model, session)
 		{

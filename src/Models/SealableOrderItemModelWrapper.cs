@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class SealableOrderItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IClosedOrderItemSaleableModel>, ISealableOrderItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public SealableOrderItemModelWrapper(Common.MVCFramework.ModelInterfaces.IClosedOrderItemSaleableModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class SectionModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Sections.ISectionModel>, ISectionModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public SectionModelWrapper(Common.MVCFramework.ModelInterfaces.Sections.ISectionModel model, TestSession session)
 			: base(model, session)
 		{

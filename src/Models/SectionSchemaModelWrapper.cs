@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class SectionSchemaModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Sections.ISectionSchemaModel>, ISectionSchemaModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public SectionSchemaModelWrapper(Common.MVCFramework.ModelInterfaces.Sections.ISectionSchemaModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class SelectedDeliveriesModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Deliveries.IDeliveriesListModel>, ISelectedDeliveriesModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public SelectedDeliveriesModelWrapper(Common.MVCFramework.ModelInterfaces.Deliveries.IDeliveriesListModel model, TestSession session)
 			: base(model, session)
 		{

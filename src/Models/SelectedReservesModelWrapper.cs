@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class SelectedReservesModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Reserves.ISelectedDateReservesModel>, ISelectedReservesModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public SelectedReservesModelWrapper(Common.MVCFramework.ModelInterfaces.Reserves.ISelectedDateReservesModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class ShiftModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.TimeManagement.IShiftModel>, IShiftModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public ShiftModelWrapper(Common.MVCFramework.ModelInterfaces.TimeManagement.IShiftModel model, TestSession session)
 			: base(model, session)
 		{

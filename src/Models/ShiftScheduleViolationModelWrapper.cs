@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class ShiftScheduleViolationModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.TimeManagement.IShiftScheduleViolationModel>, IShiftScheduleViolationModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public ShiftScheduleViolationModelWrapper(Common.MVCFramework.ModelInterfaces.TimeManagement.IShiftScheduleViolationModel model, TestSession session)
 			: base(model, session)
 		{

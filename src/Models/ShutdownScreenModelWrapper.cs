@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class ShutdownScreenModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IShutdownScreenModel>, IShutdownScreenModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public ShutdownScreenModelWrapper(Common.MVCFramework.ModelInterfaces.IShutdownScreenModel model, TestSession session)
 			: base(model, session)
 		{

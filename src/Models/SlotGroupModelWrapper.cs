@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class SlotGroupModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.ISlotGroup>, ISlotGroupModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public SlotGroupModelWrapper(Common.MVCFramework.ModelInterfaces.ISlotGroup model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class StopListItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IStopListItemModel>, IStopListItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public StopListItemModelWrapper(Common.MVCFramework.ModelInterfaces.IStopListItemModel model, TestSession session)
 			: base(model, session)
 		{

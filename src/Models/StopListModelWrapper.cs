@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class StopListModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IStopListEditModel>, IStopListModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public StopListModelWrapper(Common.MVCFramework.ModelInterfaces.IStopListEditModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class StreetModelWrapper : ModelWrapper<CashServer.Services.Data.IStreet>, IStreetModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public StreetModelWrapper(CashServer.Services.Data.IStreet model, TestSession session)
 			: base(model, session)
 		{

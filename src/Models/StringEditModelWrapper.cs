@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class StringEditModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.MultiProps.ICustomerMultiPropertyValueEditModel>, IStringEditModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public StringEditModelWrapper(Common.MVCFramework.ModelInterfaces.MultiProps.ICustomerMultiPropertyValueEditModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class StringSearchCourierMatchModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.Search.CourierSearchModel>, IStringSearchCourierMatchModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public StringSearchCourierMatchModelWrapper(Common.MVCFramework.ModelInterfaces.Search.CourierSearchModel model, TestSession session)
 			: base(model, session)
 		{

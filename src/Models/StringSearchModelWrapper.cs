@@ -11,11 +11,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	internal sealed class StringSearchModelWrapper<TWrapper, TModel> :
 		ModelWrapper<IStringSearchModel<TModel, StringSearchModel<TModel>>>, Interfaces.Models.IStringSearchModel<TWrapper>
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public StringSearchModelWrapper(IStringSearchModel<TModel, StringSearchModel<TModel>> model, TestSession session)
 			: base(model, session)
 		{
@@ -26,11 +21,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 		/// </summary>
 		internal sealed class StringSearchMatchModelWrapper : ModelWrapper<StringSearchModel<TModel>>, IStringSearchMatchModel<TWrapper>
 		{
-			/// <summary>
-			/// Конструктор. Создаёт оболочку вокруг модели.
-			/// </summary>
-			/// <param name="model">Модель.</param>
-			/// <param name="session">Сессия.</param>
 			public StringSearchMatchModelWrapper(StringSearchModel<TModel> model, TestSession session)
 				: base(model, session)
 			{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class TableModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.ITableModel>, ITableModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public TableModelWrapper(Common.MVCFramework.ModelInterfaces.ITableModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class TaxationSystemModelWrapper : ModelWrapper<Brarovo.Data.TaxationSystem>, ITaxationSystemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public TaxationSystemModelWrapper(Brarovo.Data.TaxationSystem model, TestSession session)
 			: base(model, session)
 		{

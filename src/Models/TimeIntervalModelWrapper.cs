@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class TimeIntervalModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.TimeManagement.ITimeIntervalModel>, ITimeIntervalModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public TimeIntervalModelWrapper(Common.MVCFramework.ModelInterfaces.TimeManagement.ITimeIntervalModel model, TestSession session)
 			: base(model, session)
 		{

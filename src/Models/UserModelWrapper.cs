@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class UserModelWrapper : ModelWrapper<CashServer.Services.Data.IUser>, IUserModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public UserModelWrapper(CashServer.Services.Data.IUser model, TestSession session)
 			: base(model, session)
 		{

@@ -9,11 +9,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class UserSelectItemModelWrapper : ModelWrapper<KeyValuePair<string, CashServer.Services.Data.IUser>>, IUserSelectItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public UserSelectItemModelWrapper(KeyValuePair<string, CashServer.Services.Data.IUser> model, TestSession session)
 			: base(model, session)
 		{

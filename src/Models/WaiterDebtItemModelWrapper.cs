@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class WaiterDebtItemModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IWaiterDebtItemModel>, IWaiterDebtItemModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public WaiterDebtItemModelWrapper(Common.MVCFramework.ModelInterfaces.IWaiterDebtItemModel model, TestSession session)
 			: base(model, session)
 		{

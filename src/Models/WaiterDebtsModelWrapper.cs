@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class WaiterDebtsModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IWaiterDebtModel>, IWaiterDebtsModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public WaiterDebtsModelWrapper(Common.MVCFramework.ModelInterfaces.IWaiterDebtModel model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class WaiterSelectedSlotGroupOrdersModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IWaiterSelectedSlotGroupOrdersModel>, IWaiterSelectedSlotGroupOrdersModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public WaiterSelectedSlotGroupOrdersModelWrapper(Common.MVCFramework.ModelInterfaces.IWaiterSelectedSlotGroupOrdersModel model, TestSession session)
 			: base(model, session)
 		{

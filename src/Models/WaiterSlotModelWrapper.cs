@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class WaiterSlotModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.IWaiterSlot>, IWaiterSlotModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public WaiterSlotModelWrapper(Common.MVCFramework.ModelInterfaces.IWaiterSlot model, TestSession session)
 			: base(model, session)
 		{

@@ -8,11 +8,6 @@ namespace Brarovo.Front.Automation.Plugin.Models
 	/// </summary>
 	internal sealed class WriteoffTypeModelWrapper : ModelWrapper<Common.MVCFramework.ModelInterfaces.WriteoffTypeInfo>, IWriteoffTypeModel
 	{
-		/// <summary>
-		/// Конструктор. Создаёт оболочку вокруг модели.
-		/// </summary>
-		/// <param name="model">Модель.</param>
-		/// <param name="session">Сессия.</param>
 		public WriteoffTypeModelWrapper(Common.MVCFramework.ModelInterfaces.WriteoffTypeInfo model, TestSession session)
 			: base(model, session)
 		{
