@@ -1,7 +1,0 @@
-// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a wallet of a Braratro Card 5.1 user.
-namespace Brarovo.Front.Automation.Interfaces.Models
-{
-    public interface IBraratroCard51UserWalletModel : IModel
-    {
-    }
-}

@@ -1,7 +1,0 @@
-// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): the base of items of a closed order.
-namespace Brarovo.Front.Automation.Interfaces.Models
-{
-    public interface IClosedOrderItemModel : IModel
-    {
-    }
-}

@@ -1,7 +1,0 @@
-// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a discount/surcharge available on the discounts screen.
-namespace Brarovo.Front.Automation.Interfaces.Models
-{
-    public interface IDiscountItemModel : IModel
-    {
-    }
-}

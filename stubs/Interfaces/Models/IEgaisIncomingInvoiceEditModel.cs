@@ -1,7 +1,0 @@
-// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): the EGAIS incoming invoice edit model.
-namespace Brarovo.Front.Automation.Interfaces.Models
-{
-    public interface IEgaisIncomingInvoiceEditModel : IModel
-    {
-    }
-}

@@ -1,7 +1,0 @@
-// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a dish of a block of the kitchen screen by orders.
-namespace Brarovo.Front.Automation.Interfaces.Models
-{
-    public interface IKitchenBlockOrderItemByOrderModel : IModel
-    {
-    }
-}

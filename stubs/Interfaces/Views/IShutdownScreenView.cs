@@ -1,9 +1,0 @@
-// Stand-in for the automation contract (Brarovo.Front.Automation.Interfaces): a terminal screen or popup as a test reaches it, with its controls.
-using Brarovo.Front.Automation.Interfaces.Models;
-
-namespace Brarovo.Front.Automation.Interfaces.Views
-{
-    public interface IShutdownScreenView : IView<IShutdownScreenModel>
-    {
-    }
-}

@@ -1,7 +1,0 @@
-// Stand-in for the Brarovo Front terminal: a city.
-namespace Brarovo.CashServer.Services.Data
-{
-    public interface ICity
-    {
-    }
-}

@@ -1,7 +1,0 @@
-// Stand-in for the Brarovo Front terminal: a customer.
-namespace Brarovo.CashServer.Services.Data
-{
-    public interface ICustomer
-    {
-    }
-}

@@ -1,7 +1,0 @@
-// Stand-in for the Brarovo Front terminal: the EGAIS incoming invoice edit model.
-namespace Brarovo.Front.Common.MVCFramework.ModelInterfaces.Egais
-{
-    public interface IEgaisIncomingInvoiceEditModel
-    {
-    }
-}

@@ -1,7 +1,0 @@
-// Stand-in for the Brarovo Front terminal: the kitchen dish actions model.
-namespace Brarovo.Front.Common.MVCFramework.ModelInterfaces.Kitchen
-{
-    public interface IKitchenProductActionModel
-    {
-    }
-}

@@ -1,7 +1,0 @@
-// Stand-in for the Brarovo Front terminal: a cooked product.
-namespace Brarovo.Front.Common.MVCFramework.ModelInterfaces
-{
-    public interface ICookedProductModel
-    {
-    }
-}

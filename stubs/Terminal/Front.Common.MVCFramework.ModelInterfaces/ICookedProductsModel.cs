@@ -1,7 +1,0 @@
-// Stand-in for the Brarovo Front terminal: the list of cooked products.
-namespace Brarovo.Front.Common.MVCFramework.ModelInterfaces
-{
-    public interface ICookedProductsModel
-    {
-    }
-}

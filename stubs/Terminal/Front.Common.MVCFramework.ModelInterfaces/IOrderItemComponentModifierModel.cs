@@ -1,7 +1,0 @@
-// Stand-in for the Brarovo Front terminal: a modifier of a component of a compound order item.
-namespace Brarovo.Front.Common.MVCFramework.ModelInterfaces
-{
-    public interface IOrderItemComponentModifierModel : IOrderItemModel
-    {
-    }
-}

@@ -1,7 +1,0 @@
-// Stand-in for the Brarovo Front terminal: a modifier of an order item.
-namespace Brarovo.Front.Common.MVCFramework.ModelInterfaces
-{
-    public interface IOrderItemModifierModel : IOrderItemModel
-    {
-    }
-}

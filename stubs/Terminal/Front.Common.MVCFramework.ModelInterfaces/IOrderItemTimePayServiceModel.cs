@@ -1,7 +1,0 @@
-// Stand-in for the Brarovo Front terminal: a time-paid service of an order.
-namespace Brarovo.Front.Common.MVCFramework.ModelInterfaces
-{
-    public interface IOrderItemTimePayServiceModel : IOrderItemModel
-    {
-    }
-}

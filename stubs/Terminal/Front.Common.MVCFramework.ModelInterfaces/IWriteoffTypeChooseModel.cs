@@ -1,7 +1,0 @@
-// Stand-in for the Brarovo Front terminal: the choice of a writeoff type.
-namespace Brarovo.Front.Common.MVCFramework.ModelInterfaces
-{
-    public interface IWriteoffTypeChooseModel
-    {
-    }
-}
