@@ -30,7 +30,7 @@ namespace Brarovo.Front.Automation.Plugin
         public ICurrentUserService CurrentUserService
         {
             // Each service is created on first use and bound to the session current at that
-            // moment; the cached instance keeps that session after the session changes.
+            // moment; the cached instance is dropped when that session closes.
             get { return currentUserService ?? (currentUserService = new CurrentUserService(Session)); }
         }
 
@@ -180,6 +180,18 @@ namespace Brarovo.Front.Automation.Plugin
             LogService.Info(string.Empty);
             LogService.Info("_____________________________________________________");
             Session = null;
+            currentUserService = null;
+            slideCardService = null;
+            viewManager = null;
+            modelsService = null;
+            keyboardService = null;
+            logService = null;
+            overrideSettingsService = null;
+            settingsService = null;
+            systemService = null;
+            reportService = null;
+            screenshotService = null;
+            cashRegisterEmulatorService = null;
             // Caches that may hold objects tied to the finished session are cleared before
             // collection, so the collection can reclaim them.
             WrapperManager.ClearCache();
