@@ -147,12 +147,12 @@ namespace Brarovo.Front.Automation.Plugin.Core
 
             public void Show()
             {
-                this.layer.Add(this.adorner);
+                this.layer?.Add(this.adorner);
             }
 
             public void Remove()
             {
-                this.layer.Remove(this.adorner);
+                this.layer?.Remove(this.adorner);
             }
         }
 
