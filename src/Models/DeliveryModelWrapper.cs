@@ -135,7 +135,7 @@ namespace Brarovo.Front.Automation.Plugin.Models
 		public string CancelCause
 		{
 			// When BaseDelivery is null, the whole chain is skipped and the result is null.
-			get { return Invoke(() => Model.BaseDelivery?.CancelCause.Name); }
+			get { return Invoke(() => Model.BaseDelivery?.CancelCause?.Name); }
 		}
 
 		/// <inheritdoc/>
@@ -148,7 +148,7 @@ namespace Brarovo.Front.Automation.Plugin.Models
 		/// <inheritdoc/>
 		public string CourierName
 		{
-			get { return Invoke(() => Model.Courier.Name); }
+			get { return Invoke(() => Model.Courier?.Name); }
 		}
 
 		/// <inheritdoc/>
