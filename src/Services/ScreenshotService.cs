@@ -29,10 +29,17 @@ namespace Brarovo.Front.Automation.Plugin.Services
 
 		private void TakeScreenshotBase(string comment)
 		{
-            // Only the primary screen is captured, at its WPF size cast to int, so other monitors
+            // Only the primary screen is captured, at its WPF size scaled to pixels, so other monitors
             // are left out.
-            int primaryScreenWidth = (int)System.Windows.SystemParameters.PrimaryScreenWidth;
-            int primaryScreenHeight = (int)System.Windows.SystemParameters.PrimaryScreenHeight;
+            float dpiScaleX;
+            float dpiScaleY;
+            using (Graphics screenGraphics = Graphics.FromHwnd(System.IntPtr.Zero))
+            {
+                dpiScaleX = screenGraphics.DpiX / 96f;
+                dpiScaleY = screenGraphics.DpiY / 96f;
+            }
+            int primaryScreenWidth = (int)System.Math.Round(System.Windows.SystemParameters.PrimaryScreenWidth * dpiScaleX);
+            int primaryScreenHeight = (int)System.Math.Round(System.Windows.SystemParameters.PrimaryScreenHeight * dpiScaleY);
             Bitmap image = new Bitmap(primaryScreenWidth, primaryScreenHeight, PixelFormat.Format32bppArgb);
 			// The Graphics object from FromImage is never disposed, and neither is the bitmap.
 			Graphics.FromImage(image).CopyFromScreen(0, 0, 0, 0, new Size(primaryScreenWidth, primaryScreenHeight), CopyPixelOperation.SourceCopy);
