@@ -36,8 +36,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnBack";
                 Microsoft.Surface.Presentation.Controls.SurfaceButton control = View.btnBack;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton control ) =>  {
-                    return new ButtonWrapper(id, "Назад", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton surfaceButton ) =>  {
+                    return new ButtonWrapper(id, "Назад", surfaceButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -49,8 +49,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnNext";
                 Microsoft.Surface.Presentation.Controls.SurfaceButton control = View.btnNext;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton control ) =>  {
-                    return new ButtonWrapper(id, "Далее", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton surfaceButton ) =>  {
+                    return new ButtonWrapper(id, "Далее", surfaceButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -62,8 +62,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnReady";
                 Microsoft.Surface.Presentation.Controls.SurfaceButton control = View.btnReady;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton control ) =>  {
-                    return new ButtonWrapper(id, "Готово", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton surfaceButton ) =>  {
+                    return new ButtonWrapper(id, "Готово", surfaceButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
