@@ -33,10 +33,10 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnAllFieldsFilter";
                 Microsoft.Surface.Presentation.Controls.SurfaceButton control = View.btnAllFieldsFilter;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton control ) =>  {
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton surfaceButton ) =>  {
                     // The id must match the property name that tests use, and the Russian caption
                     // is the display name the wrapper reports, not text read from the control.
-                    return new ButtonWrapper(id, "Все фильтры", control, this, Session);
+                    return new ButtonWrapper(id, "Все фильтры", surfaceButton, this, Session);
                 }
                 ;
                 // False means the manager is not told to keep this wrapper, so each read of the
@@ -50,8 +50,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnSwitchToAdvancedProductsSearch";
                 Microsoft.Surface.Presentation.Controls.SurfaceButton control = View.btnSwitchToAdvancedProductsSearch;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton control ) =>  {
-                    return new ButtonWrapper(id, "Расширенный поиск (по текстовым полям)", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton surfaceButton ) =>  {
+                    return new ButtonWrapper(id, "Расширенный поиск (по текстовым полям)", surfaceButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -63,11 +63,11 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "chkBarCode";
                 Microsoft.Surface.Presentation.Controls.SurfaceCheckBox control = View.chkBarCode;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceCheckBox, CheckBoxWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceCheckBox control ) =>  {
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceCheckBox, CheckBoxWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceCheckBox surfaceCheckBox ) =>  {
                     // Each search-mode check box gets its own id and caption, so a test can tell
                     // barcode, code and article searches apart even though all three share one
                     // wrapper type.
-                    return new CheckBoxWrapper(id, "Поиск по штрихкоду", control, this, Session);
+                    return new CheckBoxWrapper(id, "Поиск по штрихкоду", surfaceCheckBox, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -79,8 +79,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "chkFastCode";
                 Microsoft.Surface.Presentation.Controls.SurfaceCheckBox control = View.chkFastCode;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceCheckBox, CheckBoxWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceCheckBox control ) =>  {
-                    return new CheckBoxWrapper(id, "Поиск по коду", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceCheckBox, CheckBoxWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceCheckBox surfaceCheckBox ) =>  {
+                    return new CheckBoxWrapper(id, "Поиск по коду", surfaceCheckBox, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -92,8 +92,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "chkNumber";
                 Microsoft.Surface.Presentation.Controls.SurfaceCheckBox control = View.chkNumber;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceCheckBox, CheckBoxWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceCheckBox control ) =>  {
-                    return new CheckBoxWrapper(id, "Поиск по артикулу", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceCheckBox, CheckBoxWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceCheckBox surfaceCheckBox ) =>  {
+                    return new CheckBoxWrapper(id, "Поиск по артикулу", surfaceCheckBox, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -107,8 +107,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
                 Numpad control = View.numSearchFilter;
                 // The numpad wrapper is typed on the Numpad custom control, so this only compiles
                 // while View.numSearchFilter is a Numpad.
-                Func<Numpad, NumpadWrapper> creator = ( Numpad control ) =>  {
-                    return new NumpadWrapper(id, "Номер", control, this, Session);
+                Func<Numpad, NumpadWrapper> creator = ( Numpad numpad ) =>  {
+                    return new NumpadWrapper(id, "Номер", numpad, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -150,8 +150,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnOk";
                 Microsoft.Surface.Presentation.Controls.SurfaceButton control = View.btnOk;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton control ) =>  {
-                    return new ButtonWrapper(id, "ОК", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton surfaceButton ) =>  {
+                    return new ButtonWrapper(id, "ОК", surfaceButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -163,8 +163,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnCancel";
                 Microsoft.Surface.Presentation.Controls.SurfaceButton control = View.btnCancel;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton control ) =>  {
-                    return new ButtonWrapper(id, "Отмена", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton surfaceButton ) =>  {
+                    return new ButtonWrapper(id, "Отмена", surfaceButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;

@@ -31,10 +31,10 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "txtBatchesFormula";
                 System.Windows.Controls.TextBlock control = View.txtBatchesFormula;
-                Func<System.Windows.Controls.TextBlock, LabelTextWrapper> creator = ( System.Windows.Controls.TextBlock control ) =>  {
+                Func<System.Windows.Controls.TextBlock, LabelTextWrapper> creator = ( System.Windows.Controls.TextBlock textBlock ) =>  {
                     // The formula label is exposed as read-only text, so tests can read the batch
                     // formula the screen shows but cannot set it.
-                    return new LabelTextWrapper(id, "Формула количества приготовленных партий товаров", control, this, Session);
+                    return new LabelTextWrapper(id, "Формула количества приготовленных партий товаров", textBlock, this, Session);
                 }
                 ;
                 // Not cached, so every read wraps the current TextBlock again.
@@ -47,8 +47,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "txtExpirationTimer";
                 System.Windows.Controls.TextBlock control = View.txtExpirationTimer;
-                Func<System.Windows.Controls.TextBlock, LabelTextWrapper> creator = ( System.Windows.Controls.TextBlock control ) =>  {
-                    return new LabelTextWrapper(id, "Время до окончания срока хранения", control, this, Session);
+                Func<System.Windows.Controls.TextBlock, LabelTextWrapper> creator = ( System.Windows.Controls.TextBlock textBlock ) =>  {
+                    return new LabelTextWrapper(id, "Время до окончания срока хранения", textBlock, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -60,8 +60,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnClose";
                 Microsoft.Surface.Presentation.Controls.SurfaceButton control = View.btnClose;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton control ) =>  {
-                    return new ButtonWrapper(id, "Закрыть", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton surfaceButton ) =>  {
+                    return new ButtonWrapper(id, "Закрыть", surfaceButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -73,8 +73,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnOk";
                 Microsoft.Surface.Presentation.Controls.SurfaceButton control = View.btnOk;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton control ) =>  {
-                    return new ButtonWrapper(id, "ОК", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton surfaceButton ) =>  {
+                    return new ButtonWrapper(id, "ОК", surfaceButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -89,8 +89,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
                 // exposed as plain IButton, so tests only click them and cannot read which one is
                 // selected through this property.
                 Microsoft.Surface.Presentation.Controls.SurfaceRadioButton control = View.btnCook;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceRadioButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceRadioButton control ) =>  {
-                    return new ButtonWrapper(id, "Приготовить", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceRadioButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceRadioButton surfaceRadioButton ) =>  {
+                    return new ButtonWrapper(id, "Приготовить", surfaceRadioButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -102,8 +102,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnWriteoff";
                 Microsoft.Surface.Presentation.Controls.SurfaceRadioButton control = View.btnWriteoff;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceRadioButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceRadioButton control ) =>  {
-                    return new ButtonWrapper(id, "Списать", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceRadioButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceRadioButton surfaceRadioButton ) =>  {
+                    return new ButtonWrapper(id, "Списать", surfaceRadioButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -115,8 +115,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnEditCook";
                 Microsoft.Surface.Presentation.Controls.SurfaceRadioButton control = View.btnEditCook;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceRadioButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceRadioButton control ) =>  {
-                    return new ButtonWrapper(id, "Редактировать приготовление", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceRadioButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceRadioButton surfaceRadioButton ) =>  {
+                    return new ButtonWrapper(id, "Редактировать приготовление", surfaceRadioButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -128,8 +128,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnEditWriteoff";
                 Microsoft.Surface.Presentation.Controls.SurfaceRadioButton control = View.btnEditWriteoff;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceRadioButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceRadioButton control ) =>  {
-                    return new ButtonWrapper(id, "Редактировать списание", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceRadioButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceRadioButton surfaceRadioButton ) =>  {
+                    return new ButtonWrapper(id, "Редактировать списание", surfaceRadioButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -143,8 +143,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
                 // The print ticket control is a toggle button, yet it is exposed as IButton, so
                 // its on or off state is not visible through this wrapper.
                 Microsoft.Surface.Presentation.Controls.Primitives.SurfaceToggleButton control = View.btnPrintPriceTicket;
-                Func<Microsoft.Surface.Presentation.Controls.Primitives.SurfaceToggleButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.Primitives.SurfaceToggleButton control ) =>  {
-                    return new ButtonWrapper(id, "Печать этикетки", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.Primitives.SurfaceToggleButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.Primitives.SurfaceToggleButton surfaceToggleButton ) =>  {
+                    return new ButtonWrapper(id, "Печать этикетки", surfaceToggleButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -156,11 +156,11 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnAssemblyChart";
                 Microsoft.Surface.Presentation.Controls.SurfaceButton control = View.btnAssemblyChart;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton control ) =>  {
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton surfaceButton ) =>  {
                     // Both this popup and the stock list have an assembly chart button, but their
                     // captions differ in case; tests that match on the caption must use the exact
                     // text.
-                    return new ButtonWrapper(id, "Тех Карта", control, this, Session);
+                    return new ButtonWrapper(id, "Тех Карта", surfaceButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -172,9 +172,9 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "numAmount";
                 Numpad control = View.numAmount;
-                Func<Numpad, NumpadWrapper> creator = ( Numpad control ) =>  {
+                Func<Numpad, NumpadWrapper> creator = ( Numpad numpad ) =>  {
                     // The amount numpad is the only input on this popup that takes a number.
-                    return new NumpadWrapper(id, "Количество", control, this, Session);
+                    return new NumpadWrapper(id, "Количество", numpad, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;

@@ -31,8 +31,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnWriteoffAll";
                 Microsoft.Surface.Presentation.Controls.SurfaceButton control = View.btnWriteoffAll;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton control ) =>  {
-                    return new ButtonWrapper(id, "Списать все", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton surfaceButton ) =>  {
+                    return new ButtonWrapper(id, "Списать все", surfaceButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -44,8 +44,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnSelectProductAndShowAssemblyChart";
                 Microsoft.Surface.Presentation.Controls.SurfaceButton control = View.btnSelectProductAndShowAssemblyChart;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton control ) =>  {
-                    return new ButtonWrapper(id, "Тех карта", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton surfaceButton ) =>  {
+                    return new ButtonWrapper(id, "Тех карта", surfaceButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -57,8 +57,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnAdditionalOperations";
                 Microsoft.Surface.Presentation.Controls.SurfaceButton control = View.btnAdditionalOperations;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton control ) =>  {
-                    return new ButtonWrapper(id, "Доп", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton surfaceButton ) =>  {
+                    return new ButtonWrapper(id, "Доп", surfaceButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
@@ -99,8 +99,8 @@ namespace Brarovo.Front.Automation.Plugin.Views {
             get {
                 string id = "btnBack";
                 Microsoft.Surface.Presentation.Controls.SurfaceButton control = View.btnBack;
-                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton control ) =>  {
-                    return new ButtonWrapper(id, "Назад", control, this, Session);
+                Func<Microsoft.Surface.Presentation.Controls.SurfaceButton, ButtonWrapper> creator = ( Microsoft.Surface.Presentation.Controls.SurfaceButton surfaceButton ) =>  {
+                    return new ButtonWrapper(id, "Назад", surfaceButton, this, Session);
                 }
                 ;
                 bool cacheWrapper = false;
