@@ -139,7 +139,7 @@ namespace Brarovo.Front.Automation.Plugin.Models
 		{
 			// When BaseDelivery is null, the null-conditional operator skips the rest of the chain
 			// and the result is null rather than an exception.
-			get { return Invoke(() => Model.Delivery.BaseDelivery?.CancelCause.Name); }
+			get { return Invoke(() => Model.Delivery.BaseDelivery?.CancelCause?.Name); }
 		}
 
 		/// <inheritdoc/>
@@ -152,7 +152,7 @@ namespace Brarovo.Front.Automation.Plugin.Models
 		/// <inheritdoc/>
 		public string CourierName
 		{
-			get { return Invoke(() => Model.Delivery.Courier.Name); }
+			get { return Invoke(() => Model.Delivery.Courier?.Name); }
 		}
 
 		/// <inheritdoc/>

@@ -136,9 +136,8 @@ namespace Brarovo.Front.Automation.Plugin.Models
 		/// <inheritdoc/>
 		public string CancelCause
 		{
-			// The cancel cause is read directly from the info model, with no null check on the
-			// cause.
-			get { return Invoke(() => Model.CancelCause.Name); }
+			// Null when the delivery has no cancel cause.
+			get { return Invoke(() => Model.CancelCause?.Name); }
 		}
 
 		/// <inheritdoc/>
@@ -150,7 +149,7 @@ namespace Brarovo.Front.Automation.Plugin.Models
 		/// <inheritdoc/>
 		public string CourierName
 		{
-			get { return Invoke(() => Model.Courier.Name); }
+			get { return Invoke(() => Model.Courier?.Name); }
 		}
 
 		/// <inheritdoc/>
