@@ -43,21 +43,19 @@ namespace Brarovo.Front.Automation.Plugin.Services
             Bitmap image = new Bitmap(primaryScreenWidth, primaryScreenHeight, PixelFormat.Format32bppArgb);
 			// The Graphics object from FromImage is never disposed, and neither is the bitmap.
 			Graphics.FromImage(image).CopyFromScreen(0, 0, 0, 0, new Size(primaryScreenWidth, primaryScreenHeight), CopyPixelOperation.SourceCopy);
-			string path = HomePathHelper.LogsPath;
-			string path2 = Path.Combine(path, "Screenshots");
-			if (!Directory.Exists(path2))
+			string screenshotsPath = Path.Combine(HomePathHelper.LogsPath, "Screenshots");
+			if (!Directory.Exists(screenshotsPath))
 			{
-				Directory.CreateDirectory(path2);
+				Directory.CreateDirectory(screenshotsPath);
 			}
 			// Files are always named State.png or State_<comment>.png, so a repeated comment
 			// overwrites the earlier capture. The comment goes into the file name as given, so it
 			// must hold only characters valid in a path.
-			string arg = "State";
+			string baseName = "State";
 			// A null comment is not equal to string.Empty, so it yields State_.png.
-			string text = (comment != string.Empty) ? $"{arg}_{comment}.png" : $"{arg}.png";
-            string path3 = Path.Combine(path2, text);
-            image.Save(path3, ImageFormat.Png);
-			TestLog.InfoFormat("File {0} was saved.", text);
+			string fileName = (comment != string.Empty) ? $"{baseName}_{comment}.png" : $"{baseName}.png";
+            image.Save(Path.Combine(screenshotsPath, fileName), ImageFormat.Png);
+			TestLog.InfoFormat("File {0} was saved.", fileName);
 		}
 	}
 }
