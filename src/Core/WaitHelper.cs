@@ -43,7 +43,7 @@ namespace Brarovo.Front.Automation.Plugin.Core
                 // то при очередном вызове Сallback есть шанс попробовать обратиться к waitHandle,
                 // который на данный момент уже не существует.
                 // Собственно поэтому для waitHandle сделана отдельная переменная локального стека.
-                var localWaitHanlde = this.waitHandle = new ManualResetEventSlim();
+                var localWaitHandle = this.waitHandle = new ManualResetEventSlim();
                 // The first check fires immediately (due time zero), then repeats every interval,
                 // so a condition already true returns almost at once.
                 try
@@ -57,7 +57,7 @@ namespace Brarovo.Front.Automation.Plugin.Core
                 }
                 finally
                 {
-                    localWaitHanlde.Dispose();
+                    localWaitHandle.Dispose();
                 }
             }
 
@@ -75,8 +75,7 @@ namespace Brarovo.Front.Automation.Plugin.Core
                 }
                 // CheckState runs on a thread-pool thread, not the caller's thread; conditions
                 // touching WPF objects must marshal to the dispatcher themselves.
-                bool flag = this.CheckState();
-                if (flag)
+                if (this.CheckState())
                 {
                     this.waitHandle.Set();
                 }
