@@ -21,10 +21,10 @@ namespace Brarovo.Front.Automation.Plugin.Core
         private static readonly object Sync = new object();
         private static readonly List<AdornerInfo> Adorners = new List<AdornerInfo>();
         /// <summary>
-        /// Due time -1 creates the timer stopped; ShowAdorner starts it and the cleanup pauses it
-        /// once the list is empty.
+        /// An infinite due time creates the timer stopped; ShowAdorner starts it and the cleanup
+        /// pauses it once the list is empty.
         /// </summary>
-        private static readonly Timer Timer = new Timer(CleardAdorners, null, -1, 100);
+        private static readonly Timer Timer = new Timer(ClearDeadAdorners, null, Timeout.Infinite, 100);
 
         #endregion
 
@@ -47,7 +47,7 @@ namespace Brarovo.Front.Automation.Plugin.Core
         /// Runs on a timer thread; expired entries are picked under the lock, but removal from the
         /// adorner layer must happen on the UI thread.
         /// </summary>
-        private static void CleardAdorners(object state)
+        private static void ClearDeadAdorners(object state)
         {
             IReadOnlyCollection<AdornerInfo> adornersToRemove;
             lock (Sync)
@@ -59,12 +59,12 @@ namespace Brarovo.Front.Automation.Plugin.Core
                 }
                 if (Adorners.Count == 0)
                 {
-                    Timer.Change(-1, 100);
+                    Timer.Change(Timeout.Infinite, 100);
                 }
             }
-            UiDispatcher.ExecuteAsync((IReadOnlyCollection<AdornerInfo> adornders) =>
+            UiDispatcher.ExecuteAsync((IReadOnlyCollection<AdornerInfo> deadAdorners) =>
             {
-                foreach (var adorner in adornersToRemove)
+                foreach (var adorner in deadAdorners)
                 {
                     adorner.Remove();
                 }
@@ -104,11 +104,11 @@ namespace Brarovo.Front.Automation.Plugin.Core
 
             protected override void OnRender(DrawingContext drawingContext)
             {
-                var visualBrush = Colors.Orange;
+                var fillColor = Colors.Orange;
                 // Alpha 128 of 255 is about 50% opacity, so the control stays visible under the
                 // orange fill.
-                visualBrush.A = 128;
-                var backBrush = new SolidColorBrush(visualBrush);
+                fillColor.A = 128;
+                var backBrush = new SolidColorBrush(fillColor);
                 var renderPen = new Pen(Brushes.Transparent, 1.0);
                 drawingContext.DrawRectangle(backBrush, renderPen, new Rect(new Point(0, 0), this.AdornedElement.RenderSize));
             }
