@@ -13,14 +13,14 @@ namespace Brarovo.Front.Automation.Plugin.Controls
     /// </summary>
     public sealed class DocumentEdit_lstItemsListBox : ListBoxWrapper<IDocumentTreeItemModel, FrontModels.IDocumentTreeItemModel>, IDocumentEdit_lstItemsListBox
     {
-        private const string MuiliselectName = "brdMultipleSelectionArea";
+        private const string MultiselectName = "brdMultipleSelectionArea";
         private const string ItemName = "brdDocumentItemClick";
 
         /// <summary>
         /// The multiselect operation takes an IDocumentItemModel while the list is typed on
         /// IDocumentTreeItemModel.
         /// </summary>
-        private Action<IDocumentItemModel> muiliselectOperation;
+        private Action<IDocumentItemModel> multiselectOperation;
         private Action<IDocumentTreeItemModel> itemOperation;
 
         public DocumentEdit_lstItemsListBox(
@@ -28,12 +28,12 @@ namespace Brarovo.Front.Automation.Plugin.Controls
             string commentName,
             ListBox control,
             ViewBase view, ListAction<IDocumentTreeItemModel> clickAction,
-            Action<IDocumentItemModel> muiliselectOperation,
+            Action<IDocumentItemModel> multiselectOperation,
             Action<IDocumentTreeItemModel> itemOperation,
             TestSession session)
             : base(name, commentName, control, view, clickAction, session)
         {
-            this.muiliselectOperation = muiliselectOperation;
+            this.multiselectOperation = multiselectOperation;
             this.itemOperation = itemOperation;
         }
 
@@ -44,7 +44,7 @@ namespace Brarovo.Front.Automation.Plugin.Controls
         public void Muiliselect(IDocumentItemModel model)
         {
             Click((IDocumentTreeItemModel)model,
-                _ => { muiliselectOperation(model); }, MuiliselectName);
+                _ => { multiselectOperation(model); }, MultiselectName);
         }
 
         public void Item(IDocumentTreeItemModel model)

@@ -105,11 +105,11 @@ namespace Brarovo.Front.Automation.Plugin.Controls
         /// <summary>
         /// Throws after logging, so callers never proceed with an inactive control.
         /// </summary>
-        protected void EnsureControlActive(FrameworkElement control, string controlDiscription, string activityDescription)
+        protected void EnsureControlActive(FrameworkElement control, string controlDescription, string activityDescription)
         {
             if (!control.EnsureControlActive(Timeout, Interval))
             {
-                var errorMessage = "Для выполнения операции {" + activityDescription + "} " + controlDiscription + " должен был быть активен.";
+                var errorMessage = "Для выполнения операции {" + activityDescription + "} " + controlDescription + " должен был быть активен.";
                 TestLog.Error(errorMessage);
                 throw new Interfaces.Exceptions.UnexpectedBehaviorException(errorMessage);
             }
@@ -117,8 +117,7 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 
         protected FrameworkElement GetListItem(TWrapper model)
         {
-            object coreModel = GetCoreModel(model);
-            return GetListItemControl(coreModel);
+            return GetListItemControl(GetCoreModel(model));
         }
 
         /// <summary>
@@ -127,12 +126,12 @@ namespace Brarovo.Front.Automation.Plugin.Controls
         /// </summary>
         private object GetCoreModel(TWrapper model)
         {
-            var resourceModel = model as ModelWrapper;
-            if (resourceModel == null)
+            var modelWrapper = model as ModelWrapper;
+            if (modelWrapper == null)
             {
                 throw new ArgumentException("model");
             }
-            return resourceModel.ModelUntyped;
+            return modelWrapper.ModelUntyped;
         }
 
         /// <summary>

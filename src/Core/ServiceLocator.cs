@@ -13,7 +13,7 @@ namespace Brarovo.Front.Automation.Plugin.Core
         #region Private Fields
 
         private static readonly IDictionary<Type, Func<TestSession, object>> ExternalServiceFactories = new Dictionary<Type, Func<TestSession, object>>();
-        private static readonly IDictionary<Type, object> ExternalServiceInstancies = new Dictionary<Type, object>();
+        private static readonly IDictionary<Type, object> ExternalServiceInstances = new Dictionary<Type, object>();
 
         #endregion
 
@@ -26,7 +26,7 @@ namespace Brarovo.Front.Automation.Plugin.Core
         public static TService GetExternalService<TService>(TestSession session)
         {
             object service;
-            if (ExternalServiceInstancies.TryGetValue(typeof(TService), out service))
+            if (ExternalServiceInstances.TryGetValue(typeof(TService), out service))
             {
                 return (TService)service;
             }
@@ -38,7 +38,7 @@ namespace Brarovo.Front.Automation.Plugin.Core
             service = serviceFactoryMethod(session);
             // Add rather than an indexer: a second insert for the same type throws instead of
             // silently replacing the instance.
-            ExternalServiceInstancies.Add(typeof(TService), service);
+            ExternalServiceInstances.Add(typeof(TService), service);
             return (TService)service;
         }
 
@@ -60,7 +60,7 @@ namespace Brarovo.Front.Automation.Plugin.Core
         /// </summary>
         public static void ClearExternalServiceCache()
         {
-            ExternalServiceInstancies.Clear();
+            ExternalServiceInstances.Clear();
         }
 
         #endregion
