@@ -51,7 +51,7 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 		/// <summary>
 		/// Системные запросы.
 		/// </summary>
-		protected static ISystemService System
+		protected static ISystemService SystemService
 		{
 			get { return AutomationService.Instance.SystemService; }
 		}
@@ -245,12 +245,12 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 		/// <summary>
 		/// Вызывает <paramref name="func"/> для контрола на потоке пользовательского интерфейса Transcendence или продуктового приложения.
 		/// </summary>
-		/// <typeparam name="TArg">Тип возвращаемого значения.</typeparam>
+		/// <typeparam name="TResult">Тип возвращаемого значения.</typeparam>
 		/// <param name="func">Делегат, который необходимо вызвать на потоке контрола.</param>
 		/// <param name="checkIsActive">Если значение параметра <see langword="true"/>, проверяет, доступен ли контрол в текущий момент.</param>
 		/// <returns>Возвращает результат выполнения <paramref name="func"/>.</returns>
 		/// <exception cref="UnexpectedBehaviorException">Истек таймаут ожидания контрола в готовном состоянии.</exception>
-		protected TArg Invoke<TArg>(Func<T, TArg> func, bool checkIsActive = true)
+		protected TResult Invoke<TResult>(Func<T, TResult> func, bool checkIsActive = true)
 		{
 			TestLog.Info($"Invoking control '{Name}' '{CommentName}'");
 
@@ -258,7 +258,7 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 			AutomationPlugin.ThrowIfFatal();
 
 			// WaitForState retries TryInvoke until Item1, the activity flag, is true or Timeout
-			// passes, polling every Interval. Item2 is default(TArg) whenever Item1 is false.
+			// passes, polling every Interval. Item2 is default(TResult) whenever Item1 is false.
 			var activeResult = WaitHelper.WaitForState(TryInvoke, p => p.Item1, control, func, checkIsActive, Timeout, Interval);
 
 			if (activeResult.Item1)
@@ -333,7 +333,7 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 			// во время анимации окно не отображает дочернии элементы управления, и поиск (так как он асинхронный) не находит кнопку,
 			// после истечения задержки ищет кнопку и не находит, затем ожидается её появление.
 			// Чтобы не было этого, ожидаем ситуации, когда не будет асинхронных событий.
-			System.WaitForIdle();
+			SystemService.WaitForIdle();
 
 			// Ожидаем, пока контрол будет доступен, если контрол не будет доступен, то возвращаем исключение, после этого нажимаем на контрол.
 			if (!WaitHelper.WaitForState(TryProcess, control, action, checkIsActive, Timeout, Interval))
@@ -358,12 +358,12 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 		/// <summary>
 		/// Вызывает <paramref name="func"/> для контрола на потоке UI Transcendence или продуктового приложения.
 		/// </summary>
-		/// <typeparam name="TArg">Тип возвращаемого значения.</typeparam>
+		/// <typeparam name="TResult">Тип возвращаемого значения.</typeparam>
 		/// <param name="control">Контрол <see cref="UiElementWrapper{T}" />.</param>
 		/// <param name="func">Делегат, который необходимо вызвать на потоке контрола.</param>
 		/// <param name="checkIsActive">Если значение параметра <see langword="true"/>, проверяет, доступен ли контрол в текущий момент.</param>
 		/// <returns>Возвращает <see langword="true"/>, если метод завершился успешно.</returns>
-		private static Tuple<bool, TArg> TryInvoke<TArg>(T control, Func<T, TArg> func, bool checkIsActive)
+		private static Tuple<bool, TResult> TryInvoke<TResult>(T control, Func<T, TResult> func, bool checkIsActive)
 		{
 			var isActive = false;
 
@@ -376,24 +376,24 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 					// Returning default here is safe because the caller checks isActive before
 					// using the result.
 					if (!isActive)
-						return default(TArg);
+						return default(TResult);
 
 					return func(control);
 				});
 
 			// isActive is assigned inside the dispatched delegate and read after Execute returns,
 			// which relies on Execute running synchronously.
-			return new Tuple<bool, TArg>(isActive, result);
+			return new Tuple<bool, TResult>(isActive, result);
 		}
 
 		/// <summary>
-		/// Вызывает <paramref name="func"/> для контрола на потоке UI Transcendence или продуктового приложения.
+		/// Вызывает <paramref name="action"/> для контрола на потоке UI Transcendence или продуктового приложения.
 		/// </summary>
 		/// <param name="control">Контрол <see cref="UiElementWrapper{T}" />.</param>
-		/// <param name="func">Делегат, который необходимо вызвать на потоке контрола.</param>
+		/// <param name="action">Метод, который необходимо вызвать на потоке контрола.</param>
 		/// <param name="checkIsActive">Если значение параметра <see langword="true"/>, проверяет, доступен ли контрол в текущий момент.</param>
 		/// <returns>Возвращает <see langword="true"/>, если метод завершился успешно.</returns>
-		private static bool TryInvoke(T control, Action<T> func, bool checkIsActive)
+		private static bool TryInvoke(T control, Action<T> action, bool checkIsActive)
 		{
 			var isActive = false;
 
@@ -406,7 +406,7 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 					// disabled control.
 					isActive = !checkIsActive || CheckControlIsActive(control);
 					if (isActive)
-						func.Invoke(control);
+						action.Invoke(control);
 				});
 
 			return isActive;
