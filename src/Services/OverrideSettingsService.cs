@@ -602,22 +602,22 @@ namespace Brarovo.Front.Automation.Plugin.Services
         }
 
         /// <summary>
-        /// Adapts a terminal OverridableProperty of TWrapper to the public IOverridableProperty of
+        /// Adapts a terminal OverridableProperty of TTerminal to the public IOverridableProperty of
         /// TPublic. It converts on every call and never caches a value, so Value always reflects
         /// the terminal's current effective setting.
         /// </summary>
-        private sealed class WrappedOverridableProperty<TPublic, TWrapper> : SessionObject, IOverridableProperty<TPublic>
+        private sealed class WrappedOverridableProperty<TPublic, TTerminal> : SessionObject, IOverridableProperty<TPublic>
         {
-            private readonly CashServer.Services.Config.OverridableProperty<TWrapper> source;
-            private readonly Func<TPublic, TWrapper> convert;
-            private readonly Func<TWrapper, TPublic> convertBack;
+            private readonly CashServer.Services.Config.OverridableProperty<TTerminal> source;
+            private readonly Func<TPublic, TTerminal> convert;
+            private readonly Func<TTerminal, TPublic> convertBack;
 
             /// <summary>
             /// convert and convertBack are not checked here. A null delegate surfaces only when
             /// Value or Override first runs.
             /// </summary>
-            public WrappedOverridableProperty(CashServer.Services.Config.OverridableProperty<TWrapper> source, 
-                Func<TPublic, TWrapper> convert, Func<TWrapper, TPublic> convertBack, TestSession session) : base(session)
+            public WrappedOverridableProperty(CashServer.Services.Config.OverridableProperty<TTerminal> source, 
+                Func<TPublic, TTerminal> convert, Func<TTerminal, TPublic> convertBack, TestSession session) : base(session)
             {
                 // This rejects a null source at construction, so a missing terminal setting fails
                 // when the wrapper is built, not on a later call.
