@@ -70,11 +70,11 @@ namespace Brarovo.Front.Automation.Plugin.Extensions
 
         public static string GetNumber(this IKitchenOrderItemModel model)
         {
-            return (model as IKitchenOrderItemCompoundModel) is IKitchenOrderItemCompoundModel orderItem
+            return model is IKitchenOrderItemCompoundModel orderItem
                 ? $@"{(int)model.Status.CookingStatus}_{(orderItem.SecondaryComponent == null ? orderItem.PrimaryComponent.Product.Name : orderItem.ModifierSchemaName)}"
-                : ((model as IKitchenOrderItemProductModel) is IKitchenOrderItemProductModel kitchenOrderItem
+                : (model is IKitchenOrderItemProductModel kitchenOrderItem
                     ? $@"{(int)model.Status.CookingStatus}_{kitchenOrderItem.Product.Name}"
-                    : ((model as IKitchenOrderItemModifierModel) is var kitchenOrderItemModifierModel && kitchenOrderItemModifierModel != null
+                    : (model is IKitchenOrderItemModifierModel kitchenOrderItemModifierModel
                         ? $@"{(int)model.Status.CookingStatus}_{kitchenOrderItemModifierModel.Product.Name}"
                         : null));
         }
@@ -128,51 +128,51 @@ namespace Brarovo.Front.Automation.Plugin.Extensions
 
         public static string GetKitchenBlockOrderItemName(this IKitchenBlockOrderItemModel model)
         {
-            if ((model as IKitchenBlockProductModel) is IKitchenBlockProductModel productOrderItem)
+            if (model is IKitchenBlockProductModel productOrderItem)
             {
 
                 return (productOrderItem.OrderItem as IKitchenOrderItemProductModel)?.Product.Name;
             }
 
-            if ((model as IKitchenBlockDependentModifierModel) is IKitchenBlockDependentModifierModel modifierDependentOrderItem)
+            if (model is IKitchenBlockDependentModifierModel modifierDependentOrderItem)
             {
                 return (modifierDependentOrderItem.OrderItem as IKitchenOrderItemModifierModel)?.Product.Name;
             }
 
 
-            if ((model as IKitchenBlockIndependentModifierModel) is IKitchenBlockIndependentModifierModel
+            if (model is IKitchenBlockIndependentModifierModel
                 modifierIndependentOrderItem)
             {
                 return (modifierIndependentOrderItem.OrderItem as IKitchenOrderItemModifierModel)?.Product.Name;
             }
 
 
-            if ((model as IKitchenBlockCompoundModel) is IKitchenBlockCompoundModel
+            if (model is IKitchenBlockCompoundModel
                 compoundOrderItem)
             {
 
                 return compoundOrderItem.ModifiersSchemaName;
             }
 
-            if ((model as IKitchenBlockCompoundComponentModel) is IKitchenBlockCompoundComponentModel
+            if (model is IKitchenBlockCompoundComponentModel
                 compoundComponentOrderItem)
             {
 
                 return compoundComponentOrderItem.Product.Name;
             }
             
-            if ((model as IKitchenOrderItemIndependentWithAdditionalInfoModel) is IKitchenOrderItemIndependentWithAdditionalInfoModel
+            if (model is IKitchenOrderItemIndependentWithAdditionalInfoModel
                 viewOrderItem)
             {
-                if ((viewOrderItem.OrderItem as IKitchenOrderItemProductModel) is IKitchenOrderItemProductModel
+                if (viewOrderItem.OrderItem is IKitchenOrderItemProductModel
                 productModel)
                     return productModel.Product.Name;
 
-                if ((viewOrderItem.OrderItem as IKitchenOrderItemModifierModel) is IKitchenOrderItemModifierModel
+                if (viewOrderItem.OrderItem is IKitchenOrderItemModifierModel
                 modifierModel)
                     return modifierModel.Product.Name;
 
-                if ((viewOrderItem.OrderItem as IKitchenOrderItemCompoundModel) is IKitchenOrderItemCompoundModel
+                if (viewOrderItem.OrderItem is IKitchenOrderItemCompoundModel
                     compoundModel)
                 {
                     // A compound item that has two components is named by its modifier schema. A
@@ -189,18 +189,18 @@ namespace Brarovo.Front.Automation.Plugin.Extensions
 
         public static string GetKitchenProductAmount(this IKitchenOrderItemModel model)
         {
-            if ((model as IKitchenOrderItemCompoundModel) is IKitchenOrderItemCompoundModel kitchenOrderItemModel)
+            if (model is IKitchenOrderItemCompoundModel compoundModel)
             {
-                return kitchenOrderItemModel.SecondaryComponent != null 
-                    ? (kitchenOrderItemModel.PrimaryComponent.Amount + kitchenOrderItemModel.SecondaryComponent.Amount)
+                return compoundModel.SecondaryComponent != null 
+                    ? (compoundModel.PrimaryComponent.Amount + compoundModel.SecondaryComponent.Amount)
                     .ToString(CultureInfo.InvariantCulture) 
-                    : kitchenOrderItemModel.PrimaryComponent.Amount.ToString(CultureInfo.InvariantCulture);
+                    : compoundModel.PrimaryComponent.Amount.ToString(CultureInfo.InvariantCulture);
             }
-            if ((model as IKitchenOrderItemProductModel) is IKitchenOrderItemProductModel kitchenOrderItemProductModel)
+            if (model is IKitchenOrderItemProductModel kitchenOrderItemProductModel)
             {
                 return kitchenOrderItemProductModel.Amount.ToString(CultureInfo.InvariantCulture);
             }
-            if ((model as IKitchenOrderItemModifierModel) is IKitchenOrderItemModifierModel kitchenOrderItemModifierModel)
+            if (model is IKitchenOrderItemModifierModel kitchenOrderItemModifierModel)
             {
                 return kitchenOrderItemModifierModel.AmountString;
             }
@@ -220,11 +220,11 @@ namespace Brarovo.Front.Automation.Plugin.Extensions
 
         public static string GetKitchenProductComment(this IKitchenOrderItemModel model)
         {
-            if ((model as IKitchenOrderItemProductModel) is IKitchenOrderItemProductModel productModel)
+            if (model is IKitchenOrderItemProductModel productModel)
             {
                 return productModel.Comment == null ? string.Empty : productModel.Comment.Comment;
             }
-            if ((model as IKitchenOrderItemCompoundModel) is IKitchenOrderItemCompoundModel compoundModel)
+            if (model is IKitchenOrderItemCompoundModel compoundModel)
             {
                 return compoundModel.Comment == null ? string.Empty : compoundModel.Comment.Comment;
             }
@@ -238,7 +238,7 @@ namespace Brarovo.Front.Automation.Plugin.Extensions
 
         public static IKitchenOrderItemCompoundComponentModel GetKitchenPrimaryComponent(this IKitchenOrderItemModel model)
         {
-            if ((model as IKitchenOrderItemCompoundModel) is IKitchenOrderItemCompoundModel compoundModel)
+            if (model is IKitchenOrderItemCompoundModel compoundModel)
             {
                 return compoundModel.PrimaryComponent;
             }
@@ -247,7 +247,7 @@ namespace Brarovo.Front.Automation.Plugin.Extensions
 
         public static IKitchenOrderItemCompoundComponentModel GetKitchenSecondaryComponent(this IKitchenOrderItemModel model)
         {
-            if ((model as IKitchenOrderItemCompoundModel) is IKitchenOrderItemCompoundModel compoundModel)
+            if (model is IKitchenOrderItemCompoundModel compoundModel)
             {
                 return compoundModel.SecondaryComponent;
             }
@@ -261,35 +261,35 @@ namespace Brarovo.Front.Automation.Plugin.Extensions
 
         public static List<IKitchenOrderItemModifierModel> GetKitchenComponentModifiers(this IKitchenOrderItemCompoundComponentModel model)
         {
-            var cookingServeSettings = KitchenOrderItemCompareSettings.GetCompareSettings(ServiceFactory.Instance.Config.CafeSetup.Instance);
-            var orderItemComparer = KitchenOrderItemCompareSettings.GetOrderItemComparer(cookingServeSettings);
+            var compareSettings = KitchenOrderItemCompareSettings.GetCompareSettings(ServiceFactory.Instance.Config.CafeSetup.Instance);
+            var orderItemComparer = KitchenOrderItemCompareSettings.GetOrderItemComparer(compareSettings);
             var componentModifiers = new List<IKitchenOrderItemModifierModel>();
-            componentModifiers.AddRange(model.Modifiers.Select(modifier => modifier));
+            componentModifiers.AddRange(model.Modifiers);
 
-            return componentModifiers.OrderBy(a => a, orderItemComparer).ToArray().ToList();
+            return componentModifiers.OrderBy(a => a, orderItemComparer).ToList();
         }
 
         public static List<IKitchenOrderItemModifierModel> GetKitchenProductModifiers(this IKitchenOrderItemModel model)
         {
-            var cookingServeSettings = KitchenOrderItemCompareSettings.GetCompareSettings(ServiceFactory.Instance.Config.CafeSetup.Instance);
-            var orderItemComparer = KitchenOrderItemCompareSettings.GetOrderItemComparer(cookingServeSettings);
+            var compareSettings = KitchenOrderItemCompareSettings.GetCompareSettings(ServiceFactory.Instance.Config.CafeSetup.Instance);
+            var orderItemComparer = KitchenOrderItemCompareSettings.GetOrderItemComparer(compareSettings);
             var productModifiers = new List<IKitchenOrderItemModifierModel>();
-            if (model as IKitchenOrderItemProductModel is IKitchenOrderItemProductModel productModel)
+            if (model is IKitchenOrderItemProductModel productModel)
             {
-                productModifiers.AddRange(productModel.Modifiers.Select(modifier => modifier));
+                productModifiers.AddRange(productModel.Modifiers);
             }
-            if ((model as IKitchenOrderItemCompoundModel) is IKitchenOrderItemCompoundModel compoundModel)
+            if (model is IKitchenOrderItemCompoundModel compoundModel)
             {
                 var commonModifiers = compoundModel.CommonModifiers;
                 var primaryComponentModifiers = compoundModel.PrimaryComponent.Modifiers;
                 var secondaryComponentModifiers = compoundModel.SecondaryComponent?.Modifiers;
-                productModifiers.AddRange(commonModifiers.Select(commonModifier => commonModifier));
-                productModifiers.AddRange(primaryComponentModifiers.Select(primaryComponentModifier => primaryComponentModifier));
+                productModifiers.AddRange(commonModifiers);
+                productModifiers.AddRange(primaryComponentModifiers);
                 if (secondaryComponentModifiers != null)
-                    productModifiers.AddRange(secondaryComponentModifiers.Select(secondaryComponentModifier => secondaryComponentModifier));
+                    productModifiers.AddRange(secondaryComponentModifiers);
             }
 
-            return productModifiers.OrderBy(a => a, orderItemComparer).ToArray().ToList();
+            return productModifiers.OrderBy(a => a, orderItemComparer).ToList();
         }
 
         public static string GetModifierName(this IKitchenOrderItemModifierModel modifier)
@@ -317,9 +317,9 @@ namespace Brarovo.Front.Automation.Plugin.Extensions
             return (int)model.CurrentStep;
         }
 
-        public static int Position(this IDocumentTreeItemModel m, IDocumentModel model)
+        public static int Position(this IDocumentTreeItemModel item, IDocumentModel document)
         {
-            return model.LinearItems.IndexOf(m);
+            return document.LinearItems.IndexOf(item);
         }
 
         public static List<IPriceCategoryModel> GetPriceCategories(this IDiscountsEditModel model)
