@@ -46,11 +46,11 @@ namespace Brarovo.Front.Automation.Plugin.Controls
                 // differently from countable ones.
                 if (modifier.IsSingular)
                 {
-                    Events.OnCompoundItemSingularModifierClick(productControl ?? (FrameworkElement)c, modifier);
+                    Events.OnCompoundItemSingularModifierClick(productControl ?? c, modifier);
                 }
                 else
                 {
-                    Events.OnCompoundItemModifierClick(productControl ?? (FrameworkElement)c, modifier);
+                    Events.OnCompoundItemModifierClick(productControl ?? c, modifier);
                 }
             });
         }
@@ -67,7 +67,7 @@ namespace Brarovo.Front.Automation.Plugin.Controls
                 var productControl = c.FindChild<FrameworkElement, IProductModel>(
                     FrameworkElement.DataContextProperty,
                     ModelFactoryBase.Instance.AllProducts.GetNotDeletedProduct(modifier.Product.Id));                
-                Events.OnCompoundItemModifierRemoveOne(productControl ?? (FrameworkElement)c, modifier);
+                Events.OnCompoundItemModifierRemoveOne(productControl ?? c, modifier);
             });
         }
 

@@ -43,11 +43,11 @@ namespace Brarovo.Front.Automation.Plugin.Controls
                 // null included, replaces the secondary product.
                 if (isDefault == "Primary")
                 {
-                    Events.OnCompoundItemReplacePrimaryProduct(productControl ?? (FrameworkElement)c, product);
+                    Events.OnCompoundItemReplacePrimaryProduct(productControl ?? c, product);
                 }
                 else
                 {
-                    Events.OnCompoundItemReplaceSecondaryProduct(productControl ?? (FrameworkElement)c, product);
+                    Events.OnCompoundItemReplaceSecondaryProduct(productControl ?? c, product);
                 }
             });
         }

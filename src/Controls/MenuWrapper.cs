@@ -146,11 +146,11 @@ namespace Brarovo.Front.Automation.Plugin.Controls
             // A long tap becomes a mouse-hold event, a short one a selection.
             if (isLong)
             {
-                Events.OnProductMouseHold(productControl ?? (FrameworkElement)c, model);
+                Events.OnProductMouseHold(productControl ?? c, model);
             }
             else
             {
-                Events.OnProductSelected(productControl ?? (FrameworkElement)c, model);
+                Events.OnProductSelected(productControl ?? c, model);
             }            
         }
     }

@@ -32,8 +32,7 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 						// after each. A null value throws here.
 						for (var i = 0; i <= value.Length; i++)
 						{
-							var text = value.Substring(0, i);
-							c.Text = text;
+							c.Text = value.Substring(0, i);
 							// This sleep runs inside Process's action, on the UI thread, so the UI
 							// is blocked for about Length + 1 delays.
 							Thread.Sleep(Settings.TextLetterEnterDelay);

@@ -28,11 +28,9 @@ namespace Brarovo.Front.Automation.Plugin.Services
             const int v7_extensionId = 21023101;
             // The extension id together with the "AutoTestCashRegister"/"SetState" names select
             // the operation, so all of them must match what the terminal has registered.
-            var result = operationService.CallExternalOperation<int, bool>(v7_extensionId, "AutoTestCashRegister", "SetState", (int) mode);
-
             // A false result means the state was not applied, and it is raised as an exception so
             // that a test cannot continue silently.
-            if (!result)
+            if (!operationService.CallExternalOperation<int, bool>(v7_extensionId, "AutoTestCashRegister", "SetState", (int) mode))
             {
                 throw new UnexpectedBehaviorException("Вызов внешней операции изменения состояния тестового ФР прошел неуспешно.");
             }

@@ -136,15 +136,13 @@ namespace Brarovo.Front.Automation.Plugin.Services
                 IPriceListUpdateService priceListUpdateService = ServiceClientFactory.PriceListUpdateService;
                 int revision = revisionToTargetDay.Item1;
                 DateTime? lastUpdateDate = revisionToTargetDay.Item2;
-                DateTime? businessDate = currentBusinessDate;
                 // With force set to false, the server works from the revision it is given.
                 bool force = false;
                 HashSet<DepartmentEntity> departments = new HashSet<DepartmentEntity>();
                 Department department = new Department();
                 department.Id = Services.Config.CorporatedProps.DepartmentId;
                 departments.Add(department);
-                PriceListUpdateDto priceListUpdate = priceListUpdateService.GetPriceListUpdate(revision, lastUpdateDate, businessDate, force, departments, null, null).CallSync();
-                Services.PriceList.Update(priceListUpdate);
+                Services.PriceList.Update(priceListUpdateService.GetPriceListUpdate(revision, lastUpdateDate, currentBusinessDate, force, departments, null, null).CallSync());
             }
         }
 	}
