@@ -5,8 +5,8 @@ using Brarovo.Front.Automation.Interfaces.Services;
 namespace Brarovo.Front.Automation.Plugin.Services
 {
 	/// <summary>
-	/// Holds timing and behaviour knobs that test scripts change at run time. The const defaults
-	/// repeat the property initialisers, so a change to one must be made to both.
+	/// Holds timing and behaviour knobs that test scripts change at run time; each property starts
+	/// at its const default.
 	/// </summary>
 	internal sealed class SettingsService : ServiceBase, ISettingsService
 	{
@@ -51,35 +51,35 @@ namespace Brarovo.Front.Automation.Plugin.Services
 
 		private const bool RequestImmidiateEntityUpdateDefault = true;
 
-		public bool EnterTextByLetter { get; set; }
+		public bool EnterTextByLetter { get; set; } = EnterTextByLetterDefault;
 
-		public int AfterClickWait { get; set; } = 100;
+		public int AfterClickWait { get; set; } = AfterClickWaitDefault;
 
-		public TimeSpan ControlIsActiveCheckTimeout { get; set; } = TimeSpan.FromSeconds(0.0);
+		public TimeSpan ControlIsActiveCheckTimeout { get; set; } = TimeSpan.FromSeconds(ControlIsActiveCheckTimeoutDefault);
 
-		public TimeSpan ControlIsActiveCheckInterval { get; set; } = TimeSpan.FromSeconds(0.25);
+		public TimeSpan ControlIsActiveCheckInterval { get; set; } = TimeSpan.FromSeconds(ControlIsActiveCheckIntervalDefault);
 
-		public int MaxViewChangeWait { get; set; } = 10000;
+		public int MaxViewChangeWait { get; set; } = MaxViewChangeWaitDefault;
 
-		public int ViewChangeDelay { get; set; } = 1000;
+		public int ViewChangeDelay { get; set; } = ViewChangeDelayDefault;
 
-		public int ButtonClickDelay { get; set; } = 500;
+		public int ButtonClickDelay { get; set; } = ButtonClickDelayDefault;
 
-		public int TextEnterDelay { get; set; } = 500;
+		public int TextEnterDelay { get; set; } = TextEnterDelayDefault;
 
-		public int TextLetterEnterDelay { get; set; } = 20;
+		public int TextLetterEnterDelay { get; set; } = TextLetterEnterDelayDefault;
 
-		public int LocalCheckDelay { get; set; } = 100;
+		public int LocalCheckDelay { get; set; } = LocalCheckDelayDefault;
 
-		public int MaxEntitiesSendWait { get; set; } = 60000;
+		public int MaxEntitiesSendWait { get; set; } = MaxEntitiesSendWaitDefault;
 
-		public int MaxEntitiesSyncWait { get; set; } = 30000;
+		public int MaxEntitiesSyncWait { get; set; } = MaxEntitiesSyncWaitDefault;
 
-		public int MaxEntitiesUnlockWait { get; set; } = 30000;
+		public int MaxEntitiesUnlockWait { get; set; } = MaxEntitiesUnlockWaitDefault;
 
-		public bool HighlightActiveControl { get; set; } = true;
+		public bool HighlightActiveControl { get; set; } = HighlightActiveControlDefault;
 
-		public bool RequestImmidiateEntityUpdate { get; set; } = true;
+		public bool RequestImmidiateEntityUpdate { get; set; } = RequestImmidiateEntityUpdateDefault;
 
 		public SettingsService(TestSession session)
 			: base(session)
