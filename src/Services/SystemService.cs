@@ -58,14 +58,14 @@ namespace Brarovo.Front.Automation.Plugin.Services
 		public void WaitForEntitiesSend()
 		{
 			AutomationPlugin.ThrowIfFatal();
-			Log.Info("Ожидание отправки обновленных объектов на сервер.");
+			Log.Info(MessageEntitiesSendWait);
 			// The wait ends once the queue of pending server update tasks is empty; otherwise a
 			// timeout raises an exception instead of returning false.
 			if (!WaitForState(Settings.MaxEntitiesSendWait, () => Services.CashServer.UpdateTasksQueueManager.IsEmpty))
 			{
-				throw new UnexpectedBehaviorException("Превышено максимальное время ожидания отправки обновленных объектов на сервер.");
+				throw new UnexpectedBehaviorException(ErrorEntitiesSendWait);
 			}
-			Log.Info("Ожидания отправки обновленных объектов на сервер завершено.");
+			Log.Info(SuccessEntitiesSendWait);
 		}
 
 		/// <summary>
@@ -80,15 +80,15 @@ namespace Brarovo.Front.Automation.Plugin.Services
 		public void WaitForEntityUnlock(IModel model)
 		{
 			AutomationPlugin.ThrowIfFatal();
-			Log.InfoFormat("Ожидание разблокировки объекта {0}.", model);
+			Log.InfoFormat(MessageEntityUnlockWait, model);
 			// The wait lets the UI go idle before polling the lock flag, so queued UI work that
 			// changes the lock is applied first.
 			WaitForIdle();
 			if (!WaitForState(Settings.MaxEntitiesUnlockWait, () => !model.IsLocked))
 			{
-				throw new UnexpectedBehaviorException($"Превышено максимальное время ожидания разблокировки объекта {model}.");
+				throw new UnexpectedBehaviorException(string.Format(ErrorEntityUnlockWait, model));
 			}
-			Log.InfoFormat("Ожидание разблокировки объекта {0} завершено.", model);
+			Log.InfoFormat(SuccessEntityUnlockWait, model);
 		}
 
 		public void CollectGarbage()
