@@ -62,7 +62,7 @@ namespace Brarovo.Front.Automation.Plugin.Views
             return new ListBoxWrapper<IDeliveryCancelCauseModel, IDeliveryCancelCause>("lstRemovalTypes", "Причины удаления",
                 control, this,
                 new ListAction<IDeliveryCancelCauseModel>(
-                    model => ((ICommentedChooseModel<IDeliveryCancelCause>)DataContext).SelectedOption = ((ModelWrapper<IDeliveryCancelCause>)(object)model).Model), Session);
+                    model => ((ICommentedChooseModel<IDeliveryCancelCause>)DataContext).SelectedOption = ((ModelWrapper<IDeliveryCancelCause>)model).Model), Session);
         }
 
         public IButton btnOk

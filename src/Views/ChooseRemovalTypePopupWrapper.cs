@@ -59,7 +59,7 @@ namespace Brarovo.Front.Automation.Plugin.Views
         {
             return new ListBoxWrapper<IRemovalTypeModel, IRemovalType>("lstRemovalTypes", "Причины удаления",
                 control, this,
-                new ListAction<IRemovalTypeModel>(model => DataContext.SelectedOption = ((ModelWrapper<IRemovalType>)(object)model).Model), Session);
+                new ListAction<IRemovalTypeModel>(model => DataContext.SelectedOption = ((ModelWrapper<IRemovalType>)model).Model), Session);
         }
 
         public IButton btnOk

@@ -326,8 +326,7 @@ namespace Brarovo.Front.Automation.Plugin.Views
         /// </summary>
         private MenuWrapper CreatelstProductsWrapper(System.Windows.Controls.Control control)
         {
-            var uuidProvider = new Func<Common.MVCFramework.ModelInterfaces.Sections.ISectionModel>(() => this.DataContext.Delivery.Order.Section);
-            return new MenuWrapper("lstProducts", "Продукты", control, this, uuidProvider, Session);
+            return new MenuWrapper("lstProducts", "Продукты", control, this, () => this.DataContext.Delivery.Order.Section, Session);
         }
 
         

@@ -84,7 +84,7 @@ namespace Brarovo.Front.Automation.Plugin.Views
 			// Selecting an item sets the model's SelectedItem directly instead of clicking the
 			// row; the double cast through object unwraps the test model back to the front-end
 			// model and throws if the item did not come from a ModelWrapper.
-			return new ListBoxWrapper<IDiscountItemModelBase, ModelInterfaces.Discount.IDiscountItemModelBase>("lstSelectedItems", "Назначенные скидки/надбавки/ценовые категории", control, this, new ListAction<IDiscountItemModelBase>(model => DataContext.SelectedItem = ((ModelWrapper<ModelInterfaces.Discount.IDiscountItemModelBase>) (object) model).Model), Session);
+			return new ListBoxWrapper<IDiscountItemModelBase, ModelInterfaces.Discount.IDiscountItemModelBase>("lstSelectedItems", "Назначенные скидки/надбавки/ценовые категории", control, this, new ListAction<IDiscountItemModelBase>(model => DataContext.SelectedItem = ((ModelWrapper<ModelInterfaces.Discount.IDiscountItemModelBase>)model).Model), Session);
 		}
 
 		public IListItems<IDiscountItemModel> lstAvailableItems

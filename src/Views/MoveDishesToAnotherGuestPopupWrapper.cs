@@ -167,7 +167,7 @@ namespace Brarovo.Front.Automation.Plugin.Views
         /// </summary>
         private ListBoxWrapper<IGuestItemModel, Brarovo.Front.Common.MVCFramework.ModelInterfaces.MoveDishesToAnotherGuest.IGuestItem> CreateleftGuestsListWrapper(System.Windows.Controls.ListBox control)
         {
-            return new ListBoxWrapper<IGuestItemModel, Brarovo.Front.Common.MVCFramework.ModelInterfaces.MoveDishesToAnotherGuest.IGuestItem>("leftGuestsList", @"Выбранный гость слева", control, this, new ListAction<IGuestItemModel>((model) => { DataContext.LeftGuest = ((Brarovo.Front.Automation.Plugin.Models.ModelWrapper<Brarovo.Front.Common.MVCFramework.ModelInterfaces.MoveDishesToAnotherGuest.IGuestItem>)(object)model).Model; }), Session);
+            return new ListBoxWrapper<IGuestItemModel, Brarovo.Front.Common.MVCFramework.ModelInterfaces.MoveDishesToAnotherGuest.IGuestItem>("leftGuestsList", @"Выбранный гость слева", control, this, new ListAction<IGuestItemModel>((model) => { DataContext.LeftGuest = ((Brarovo.Front.Automation.Plugin.Models.ModelWrapper<Brarovo.Front.Common.MVCFramework.ModelInterfaces.MoveDishesToAnotherGuest.IGuestItem>)model).Model; }), Session);
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace Brarovo.Front.Automation.Plugin.Views
         /// </summary>
         private ListBoxWrapper<IGuestItemModel, Brarovo.Front.Common.MVCFramework.ModelInterfaces.MoveDishesToAnotherGuest.IGuestItem> CreaterightGuestsListWrapper(System.Windows.Controls.ListBox control)
         {
-            return new ListBoxWrapper<IGuestItemModel, Brarovo.Front.Common.MVCFramework.ModelInterfaces.MoveDishesToAnotherGuest.IGuestItem>("rightGuestsList", @"Выбранный гость справа", control, this, new ListAction<IGuestItemModel>((model) => { DataContext.RightGuest = ((Brarovo.Front.Automation.Plugin.Models.ModelWrapper<Brarovo.Front.Common.MVCFramework.ModelInterfaces.MoveDishesToAnotherGuest.IGuestItem>)(object)model).Model; }), Session);
+            return new ListBoxWrapper<IGuestItemModel, Brarovo.Front.Common.MVCFramework.ModelInterfaces.MoveDishesToAnotherGuest.IGuestItem>("rightGuestsList", @"Выбранный гость справа", control, this, new ListAction<IGuestItemModel>((model) => { DataContext.RightGuest = ((Brarovo.Front.Automation.Plugin.Models.ModelWrapper<Brarovo.Front.Common.MVCFramework.ModelInterfaces.MoveDishesToAnotherGuest.IGuestItem>)model).Model; }), Session);
         }
 
         /// <summary>

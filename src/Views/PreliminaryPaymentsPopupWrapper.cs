@@ -90,7 +90,7 @@ namespace Brarovo.Front.Automation.Plugin.Views
         /// </summary>
         private void SetSelectedItem(Automation.Interfaces.Models.IPrepayItemModel model)
         {
-            ((IPrepayModelBase)DataContext).SelectedItem = ((ModelWrapper<Common.MVCFramework.ModelInterfaces.Prepay.IPrepayItemModel>)(object)model).Model;
+            ((IPrepayModelBase)DataContext).SelectedItem = ((ModelWrapper<Common.MVCFramework.ModelInterfaces.Prepay.IPrepayItemModel>)model).Model;
         }
     }
 }

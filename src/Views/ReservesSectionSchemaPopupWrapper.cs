@@ -84,7 +84,7 @@ namespace Brarovo.Front.Automation.Plugin.Views
         /// The cast to ModelWrapper takes for granted that every item this list hands back is one;
         /// any other ISectionModel makes the cast throw.
         /// </summary>
-        private ListBoxWrapper<ISectionModel, Common.MVCFramework.ModelInterfaces.Sections.ISectionModel> CreateschemaView_lstSectionsWrapper(ListBox control) => new ListBoxWrapper<ISectionModel, Common.MVCFramework.ModelInterfaces.Sections.ISectionModel>("schemaView.lstSections", @"Отделения", control, this, new ListAction<ISectionModel>(model => DataContext.CurrentSection = ((Common.MVCFramework.ModelInterfaces.Sections.ISectionModel)((ModelWrapper<Common.MVCFramework.ModelInterfaces.Sections.ISectionModel>)model).Model)), Session);
+        private ListBoxWrapper<ISectionModel, Common.MVCFramework.ModelInterfaces.Sections.ISectionModel> CreateschemaView_lstSectionsWrapper(ListBox control) => new ListBoxWrapper<ISectionModel, Common.MVCFramework.ModelInterfaces.Sections.ISectionModel>("schemaView.lstSections", @"Отделения", control, this, new ListAction<ISectionModel>(model => DataContext.CurrentSection = ((ModelWrapper<Common.MVCFramework.ModelInterfaces.Sections.ISectionModel>)model).Model), Session);
 
         public IListBox<ITableModel> lstTables
         {
