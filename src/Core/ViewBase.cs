@@ -79,14 +79,14 @@ namespace Brarovo.Front.Automation.Plugin
                 {
                     // FindName only sees names registered in the view's own name scope. A control
                     // inside a template or a nested user control is not found here.
-                    var origResult = ViewUntyped.FindName(controlName) as TControl;
-                    if (origResult == null)
+                    var control = ViewUntyped.FindName(controlName) as TControl;
+                    if (control == null)
                     {
                         // Если FindName не нашёл контрол, ищем его по свойству Name среди дочерних элементов.
-                        origResult = ViewUntyped.FindChild<TControl, string>(FrameworkElement.NameProperty, controlName);
+                        control = ViewUntyped.FindChild<TControl, string>(FrameworkElement.NameProperty, controlName);
                     }
 
-                    return origResult;
+                    return control;
                 });
             // A missing control throws rather than returning null, so a script stops at the lookup
             // with the name and expected type in the message.
@@ -109,7 +109,7 @@ namespace Brarovo.Front.Automation.Plugin
 
             // The search runs on the UI thread, and AutomationId is matched exactly against the
             // given string.
-            var result = UiDispatcher.Execute(() => (TControl)ViewUntyped.FindChild<TControl, string>(AutomationProperties.AutomationIdProperty, automationId));
+            var result = UiDispatcher.Execute(() => ViewUntyped.FindChild<TControl, string>(AutomationProperties.AutomationIdProperty, automationId));
             if (result == null)
             {
                 throw new UnexpectedBehaviorException(string.Format(ErrorControlAutoIdNotFound, automationId, typeof(TControl)));
@@ -133,17 +133,17 @@ namespace Brarovo.Front.Automation.Plugin
 			// than on the dispatcher.
 			AutomationPlugin.ThrowIfFatal();
 
-			var modelsArguments = args as IModel;
+			var modelArgument = args as IModel;
 			// Arguments that are not an IModel are dropped without any error, so the handler is
 			// never called for them.
-			if (modelsArguments != null)
+			if (modelArgument != null)
 			{
 				// Queues the call and returns at once. The handler gets the view as its sender and
 				// the unwrapped model as its argument, and any exception it throws happens on the
 				// UI thread, not in the caller.
 				UiDispatcher.ExecuteAsync(
 					model => handler(this.ViewUntyped, model),
-					(TModel)((ModelWrapper)modelsArguments).ModelUntyped);
+					(TModel)((ModelWrapper)modelArgument).ModelUntyped);
 			}
 		}
 	}
