@@ -75,9 +75,9 @@ namespace Brarovo.Front.Automation.Plugin.Controls
         {
             // Child-modifier groups are matched by group name; simple groups are not, so for them
             // the group name is ignored.
-            var fieldModifierGroups = ((ItemsControl)control).ItemsSource.OfType<CompoundItemChildModifiersGroupModel>();
+            var childModifierGroups = ((ItemsControl)control).ItemsSource.OfType<CompoundItemChildModifiersGroupModel>();
             var simpleCompoundItemGroups = ((ItemsControl)control).ItemsSource.OfType<CompoundItemSimpleModifiersGroupModel>();
-            var modifierGroup = fieldModifierGroups.SingleOrDefault(m => m.Name.Equals(modifiersGroupName));
+            var modifierGroup = childModifierGroups.SingleOrDefault(m => m.Name.Equals(modifiersGroupName));
             // When no child group has the given name, the modifier is searched across all simple
             // groups combined. SingleOrDefault throws if two groups or two items match the same
             // name.
